@@ -1,0 +1,4 @@
+/// <summary>
+/// Invoked once per received segment; handlers receive each UASegment as delivered.
+/// </summary>
+public delegate void ReceiveNotify(UASegment seg);
