@@ -146,7 +146,7 @@ public class ByteStream
 	{
 		if (count < 0)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		// Grows to twice the highest power of two of the needed size. Example: writerIndex 10 plus
 		// 1 byte needs 11, highestOneBit gives 8, and doubling gives 16. An exact 16 becomes 32.
@@ -181,11 +181,11 @@ public class ByteStream
 	{
 		if (index < 0)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		if (index + 1 > this.writerIndex)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		this.buf[index] = (byte)b;
 	}
@@ -238,11 +238,11 @@ public class ByteStream
 	{
 		if (index < 0)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		if (index + 2 > this.writerIndex)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		this.buf[index] = (byte)(ByteStream.rightMove((long)v, 8) & 255L);
 		this.buf[index + 1] = (byte)(v & 255);
@@ -265,11 +265,11 @@ public class ByteStream
 	{
 		if (index < 0)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		if (index + 4 > this.writerIndex)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		this.buf[index++] = (byte)(ByteStream.rightMove((long)v, 24) & 255L);
 		this.buf[index++] = (byte)(ByteStream.rightMove((long)v, 16) & 255L);
@@ -296,11 +296,11 @@ public class ByteStream
 	{
 		if (index < 0)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		if (index + 8 > this.writerIndex)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		this.buf[index++] = (byte)(ByteStream.rightMove(v, 56) & 255L);
 		this.buf[index++] = (byte)(ByteStream.rightMove(v, 48) & 255L);
@@ -390,7 +390,7 @@ public class ByteStream
 		}
 		if (utflen > 65535)
 		{
-			new Exception(StringTable.Get(538));
+			throw new Exception(StringTable.Get(538));
 		}
 		// Two extra bytes hold the big-endian byte length. The length does not count chars.
 		byte[] bytearr = new byte[utflen + 2];

@@ -167,7 +167,7 @@ public class UpdateTools
 
             //如果有则关闭
 
-            if (item.ProcessName.ToLower().Contains(strProcessesByName.ToLower()))
+            if (item.ProcessName.ToLower().Contains(Path.GetFileNameWithoutExtension(strProcessesByName).ToLower()))
 
             {
 
