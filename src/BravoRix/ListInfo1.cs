@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using BravoRix.Network.Data;
 using BravoRix.Tools;
-using BravoRix.Windows.DockForms;
 using BravoRix.Network;
 
 namespace BravoRix

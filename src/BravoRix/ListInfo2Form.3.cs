@@ -7,9 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Linq;
 using BravoRix.Tools;
-using SunRise.JaldeDor.ValvoNix;
 using BravoRix.Forms;
-using BravoRix.Forms.Equip;
 
 namespace BravoRix
 {

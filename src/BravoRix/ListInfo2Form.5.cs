@@ -5,10 +5,6 @@ using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using System.Runtime.CompilerServices;
 using BravoRix.Tools;
-using BravoRix.Auto;
-using BravoRix.魔龙脚本客户端MLUA;
-using BravoRix.DataType.Expr;
-using BravoRix.DataType;
 
 namespace BravoRix
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using BravoRix.Tools.Constants;
+using static BravoRix.Tools.Constants;
 using BravoRix.Tools;
 using System.Text;
 
