@@ -132,6 +132,14 @@ namespace BravoRix
         public static int currSelectServerId = 0;
         public static string serverUsername = "";
         public static string serverPassword = "";
+        /// <summary>
+        /// 保存的登录信息各字段之间的分隔符
+        /// </summary>
+        public static string splitPatch = "|";
+        /// <summary>
+        /// 程序所在目录
+        /// </summary>
+        public static string AppPath = UpdateTools.GetExeFloderPath();
         public static int userId;
         public static int rebootTimes = -1;
         public static ServerInfo currentServer = null;
@@ -260,7 +268,7 @@ namespace BravoRix
             keywpp = new FileInfo(keywpp).FullName;
             if (File.Exists(keywpp))
             {
-                string[] con = Tools.FileUtil.ReadAllLines(keywpp);
+                string[] con = FileUtil.ReadAllLines(keywpp);
                 foreach (string tt in con)
                 {
                     if (tt != null && tt.Length > 0)
@@ -271,7 +279,7 @@ namespace BravoRix
             saveFilterPath1 = new FileInfo(saveFilterPath1).FullName;
             if (File.Exists(saveFilterPath1))
             {
-                string[] con = Tools.FileUtil.ReadAllLines(saveFilterPath1);
+                string[] con = FileUtil.ReadAllLines(saveFilterPath1);
                 foreach (string tt in con)
                 {
                     if (tt != null && tt.Length > 0)
@@ -553,7 +561,7 @@ namespace BravoRix
                 }
                 ConfigData.reload = new Dictionary<string, object>();
                 List<string> paths = new List<string>();
-                Tools.FileUtil.getAllFilePath(ConfigData.basePath, paths);
+                FileUtil.getAllFilePath(ConfigData.basePath, paths);
                 string basePathABnormal = ConfigData.basePath.Substring(0, ConfigData.basePath.IndexOf(@"Engine\Resource")) + @"ABnormal\";
                 paths.Add(basePathABnormal + @"Monster\MonsterData.xls");
                 paths.Add(basePathABnormal + @"Horse\HorseData.txt");
@@ -635,7 +643,7 @@ namespace BravoRix
                     {
                         File.Create(ConfigData.saveFilterPath).Close();
                     }
-                    Tools.FileUtil.WriteText2File(ConfigData.saveFilterPath, sb1.ToString());
+                    FileUtil.WriteText2File(ConfigData.saveFilterPath, sb1.ToString());
                     return true;
                 }
             }
@@ -732,7 +740,7 @@ namespace BravoRix
                 ConfigData.reload = new Dictionary<string, object>();
                 List<string> paths = new List<string>();
                 List<string> files = new List<string>();
-                Tools.FileUtil.getAllFilePath(ConfigData.basePath, paths);
+                FileUtil.getAllFilePath(ConfigData.basePath, paths);
                 for (int j = 0, max = paths.Count; j < max; j++)
                 {
                     String fileName = null;
@@ -834,12 +842,12 @@ namespace BravoRix
         //重新加载
         public static void reloadKeyWords()
         {
-            string path = Tools.UpdateTools.GetExeFloderPath();
+            string path = UpdateTools.GetExeFloderPath();
             if (System.IO.File.Exists(path + "\\Keys.txt"))
             {
                 // Existence is checked beside the exe, but the read uses a relative name that
                 // resolves against the current directory.
-                string[] textStr = Tools.FileUtil.ReadAllLines("Keys.txt");
+                string[] textStr = FileUtil.ReadAllLines("Keys.txt");
                 if (textStr != null)
                 {
                     keyWord = new Dictionary<string, List<string>>();
@@ -881,7 +889,7 @@ namespace BravoRix
         public static void InitKeyWordInstructed()
         {
             keyWordInstructed = new Dictionary<string, string>();
-            string[] conts = Tools.FileUtil.ReadAllLines("keyExplanation.txt");
+            string[] conts = FileUtil.ReadAllLines("keyExplanation.txt");
             for (int i = 0; i < conts.Count(); i++)
             {
                 string line = conts[i];
@@ -902,7 +910,7 @@ namespace BravoRix
         public static void InitGEECustomItemNames()
         {
             //读取游戏系统项的属性设定
-            GEECustomItemPropertyNames = Tools.FileUtil.ReadAllLines("GEECustomItemNames.txt");
+            GEECustomItemPropertyNames = FileUtil.ReadAllLines("GEECustomItemNames.txt");
         }
 
         //获得角色属性设定选项对应的名字
@@ -962,7 +970,7 @@ namespace BravoRix
             // customItemPropertyText stays null when the file is missing.
             if (File.Exists(basePath + "Gene/系统/CustomItemTextEdit.txt"))
             {
-                customItemPropertyText = Tools.FileUtil.ReadAllLines(basePath + "Gene/系统/CustomItemTextEdit.txt");
+                customItemPropertyText = FileUtil.ReadAllLines(basePath + "Gene/系统/CustomItemTextEdit.txt");
             }
         }
 
@@ -971,7 +979,7 @@ namespace BravoRix
         {
             // Writes whatever array is held now, so a null array from a missing file reaches
             // WriteAllLines.
-            Tools.FileUtil.WriteAllLines(basePath + "Gene/系统/CustomItemTextEdit.txt", customItemPropertyText);
+            FileUtil.WriteAllLines(basePath + "Gene/系统/CustomItemTextEdit.txt", customItemPropertyText);
         }
 
         //保存角色显示名与描述

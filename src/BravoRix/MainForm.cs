@@ -375,7 +375,7 @@ namespace BravoRix
             routText.Invoke(p);
         }
 
-        public static void clear(string msg)
+        public static void clear(string msg = null)
         {
             Action<string> p = _clear;
             routText.Invoke(p, msg);

@@ -5,6 +5,7 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using System.IO;
+using BravoRix.ExcelHelps;
 
 namespace BravoRix
 {

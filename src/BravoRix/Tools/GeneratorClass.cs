@@ -50,7 +50,7 @@ namespace BravoRix.Tools
 			compilerParameters.ReferencedAssemblies.Add(Assembly.GetEntryAssembly().Location);
 			compilerParameters.GenerateExecutable = false;
 			compilerParameters.GenerateInMemory = true;
-			Debug.WriteLine(sb.ToString());
+			System.Diagnostics.Debug.WriteLine(sb.ToString());
 			System.CodeDom.Compiler.CompilerResults compilerResults = codeCompiler.CompileAssemblyFromSource(compilerParameters, sb.ToString());
 			// On errors, null is returned and the messages go only to the console.
 			if (compilerResults.Errors.HasErrors)
