@@ -167,7 +167,7 @@ public class UpdateTools
 
             //如果有则关闭
 
-            if (item.ProcessName.ToLower().Contains(Path.GetFileNameWithoutExtension(strProcessesByName).ToLower()))
+            if (item.Id != Process.GetCurrentProcess().Id && item.ProcessName.ToLower().Contains(Path.GetFileNameWithoutExtension(strProcessesByName).ToLower()))
 
             {
 
@@ -495,7 +495,7 @@ public class UpdateTools
             File.Delete(fullPath);
         }
 
-        HttpDownloadVersion(baseUrl + versionFileName, GetExeFloderPath() + "\\" + cacheName);
+        HttpDownloadVersion(BravoRix.ConfigData.baseUrl + versionFileName, GetExeFloderPath() + "\\" + cacheName);
 
         BravoRix.ConfigTools configTools = new BravoRix.ConfigTools(File.ReadAllText(fullPath));
 

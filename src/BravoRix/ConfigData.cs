@@ -399,6 +399,7 @@ namespace BravoRix
             ZaldaliaTable.loadTable(basePathABnormal + @"Equip\Shop.txt");
             ZaldaliaTable.loadTable(@"./Reward.txt");
             ZaldaliaTable.loadMonsterNewSkill(@"Monster\NewSkill.txt");
+            ZaldaliaTable.loadTable();
             ConfigData.ReloadAllFile();
             ConfigData.reloadKeyWords();
             ConfigData.initColor();
@@ -425,6 +426,7 @@ namespace BravoRix
             }
             ConfigTools configTools = new ConfigTools(File.ReadAllText(configPath0));
             ConfigData.basePath = configTools["BasePath"];
+            ConfigData.baseUrl = configTools["UpdateUrl"];
             if (ConfigData.basePath == null)
             {
 

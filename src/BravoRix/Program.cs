@@ -91,6 +91,7 @@ namespace BravoRix
                     // Hot update and config init both run before any form is created, so the login
                     // choice below reads state that is already loaded.
                     ConfigData.init();
+                    ConfigData.initPath("config.ini");
 
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
@@ -195,9 +196,9 @@ namespace BravoRix
             string newexe = dn + "BravoRix.exe";
             try
             {
-                // When the source file is absent or the target is locked, the copy throws and only
-                // a message is shown; startup still goes on with the current exe.
-                File.Copy(oldexe, newexe, true);
+                // Only an update left in the AutoUpdate subfolder is copied; when the target is
+                // locked, the copy throws and only a message is shown; startup still goes on.
+                if (File.Exists(oldexe)) File.Copy(oldexe, newexe, true);
             }
             catch (Exception)
             {
