@@ -1,16 +1,37 @@
 // Stand-in for the ScintillaNET editor control (its native SciLexer is Windows-only): a plain
 // Windows Forms text box that keeps Scintilla's state for real (text, lines and positions,
-// per-character styles) with the members this program calls.
+// selection, per-character styles, style and margin settings, per-line markers) with the members
+// this program calls. StyleNeeded is raised when the text changes (container lexer),
+// HotspotReleaseClick on a click over text in a hotspot style, MarginClick on a click in the
+// margin band (the left strip as wide as the margins together; no margin is painted).
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace ScintillaNET
 {
+    public enum WrapMode { None, Word, Char, Whitespace }
+    public enum IndentView { None, Real, LookForward, LookBoth }
+    public enum Lexer { Null, Container }
+    public enum MarginType { Symbol = 0, Number = 1 }
+    public enum MarkerSymbol { Circle = 0, VLine = 9, LCorner = 10, TCorner = 11, CirclePlus = 19, CirclePlusConnected = 20, CircleMinus = 21, CircleMinusConnected = 22 }
+
+    [Flags]
+    public enum AutomaticFold { None = 0, Show = 1, Click = 2, Change = 4 }
+
     public class Scintilla : TextBox
     {
         private byte[] styles = new byte[0];
         private int stylingPosition;
+        private int endStyled;
+        private string text = "";
+        private readonly List<uint> markers = new List<uint>();
+        private readonly Dictionary<string, string> properties = new Dictionary<string, string>();
+
+        public event EventHandler<StyleNeededEventArgs> StyleNeeded;
+        public event EventHandler<HotspotClickEventArgs> HotspotReleaseClick;
+        public event EventHandler<MarginClickEventArgs> MarginClick;
 
         public Scintilla()
         {
@@ -18,11 +39,30 @@ namespace ScintillaNET
             WordWrap = false;
             AcceptsTab = true;
             AcceptsReturn = true;
+            HideSelection = false;
             ScrollBars = ScrollBars.Both;
             Lines = new LineCollection(this);
+            Styles = new StyleCollection();
+            Margins = new MarginCollection();
+            Markers = new MarkerCollection();
         }
 
         public new LineCollection Lines { get; private set; }
+        public StyleCollection Styles { get; private set; }
+        public MarginCollection Margins { get; private set; }
+        public MarkerCollection Markers { get; private set; }
+        public WrapMode WrapMode { get; set; }
+        public IndentView IndentationGuides { get; set; }
+        public Lexer Lexer { get; set; }
+        public AutomaticFold AutomaticFold { get; set; }
+        public Color SelectionBackColor { get; private set; }
+        public Color FoldMarginColor { get; private set; }
+        public Color FoldMarginHighlightColor { get; private set; }
+
+        public int CurrentLine
+        {
+            get { return LineFromPosition(SelectionStart); }
+        }
 
         public int LineFromPosition(int position)
         {
@@ -31,12 +71,82 @@ namespace ScintillaNET
 
         public int GetCharAt(int position)
         {
-            return position >= 0 && position < TextLength ? Text[position] : 0;
+            return position >= 0 && position < text.Length ? text[position] : 0;
         }
 
         public string GetTextRange(int position, int length)
         {
-            return Text.Substring(position, length);
+            return text.Substring(position, length);
+        }
+
+        public string GetWordFromPosition(int position)
+        {
+            int start = Math.Max(0, Math.Min(position, text.Length));
+            int end = start;
+            while (start > 0 && isWordChar(text[start - 1])) start--;
+            while (end < text.Length && isWordChar(text[end])) end++;
+            return text.Substring(start, end - start);
+        }
+
+        private static bool isWordChar(char ch)
+        {
+            return char.IsLetterOrDigit(ch) || ch == '_';
+        }
+
+        public void SetSelection(int caret, int anchor)
+        {
+            int start = Math.Max(0, Math.Min(Math.Min(caret, anchor), TextLength));
+            int end = Math.Max(0, Math.Min(Math.Max(caret, anchor), TextLength));
+            Select(start, end - start);
+        }
+
+        public void ScrollCaret()
+        {
+            ScrollToCaret();
+        }
+
+        public void EmptyUndoBuffer()
+        {
+            ClearUndo();
+        }
+
+        public void SetSelectionBackColor(bool use, Color color)
+        {
+            SelectionBackColor = use ? color : Color.Empty;
+        }
+
+        public void SetFoldMarginColor(bool use, Color color)
+        {
+            FoldMarginColor = use ? color : Color.Empty;
+        }
+
+        public void SetFoldMarginHighlightColor(bool use, Color color)
+        {
+            FoldMarginHighlightColor = use ? color : Color.Empty;
+        }
+
+        public void SetProperty(string name, string value)
+        {
+            properties[name] = value;
+        }
+
+        // The text box binds none of these keys itself, so they already reach the form's
+        // ProcessCmdKey, as in Scintilla once the binding is cleared.
+        public void ClearCmdKey(Keys keyDefinition)
+        {
+        }
+
+        // Resets the default style; StyleClearAll then copies it to every style.
+        public void StyleResetDefault()
+        {
+            Styles[Style.Default].CopyFrom(new Style());
+        }
+
+        public void StyleClearAll()
+        {
+            Styles.ClearAll();
+            Font = Styles[Style.Default].GetFont(Font);
+            BackColor = Styles[Style.Default].BackColor;
         }
 
         public void StartStyling(int position)
@@ -51,6 +161,7 @@ namespace ScintillaNET
             {
                 styles[stylingPosition++] = (byte)style;
             }
+            endStyled = Math.Max(endStyled, stylingPosition);
         }
 
         public int GetStyleAt(int position)
@@ -59,11 +170,68 @@ namespace ScintillaNET
             return position >= 0 && position < styles.Length ? styles[position] : 0;
         }
 
+        public int GetEndStyled()
+        {
+            return endStyled;
+        }
+
         private void syncStyles()
         {
-            if (styles.Length != TextLength)
+            if (styles.Length != text.Length)
             {
-                Array.Resize(ref styles, TextLength);
+                Array.Resize(ref styles, text.Length);
+            }
+        }
+
+        internal uint MarkerGet(int line)
+        {
+            return line < markers.Count ? markers[line] : 0;
+        }
+
+        internal void MarkerSet(int line, uint mask)
+        {
+            while (markers.Count <= line) markers.Add(0);
+            markers[line] = mask;
+        }
+
+        // Styling restarts from the first changed character; the styles after it are kept
+        // where the text before the change is unchanged.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            string old = text;
+            text = base.Text;
+            int same = 0;
+            while (same < old.Length && same < text.Length && old[same] == text[same]) same++;
+            endStyled = Math.Min(endStyled, same);
+            syncStyles();
+            int lineCount = Lines.Count;
+            if (markers.Count > lineCount) markers.RemoveRange(lineCount, markers.Count - lineCount);
+            base.OnTextChanged(e);
+            if (Lexer == Lexer.Container && endStyled < text.Length && StyleNeeded != null)
+            {
+                StyleNeeded(this, new StyleNeededEventArgs(text.Length));
+            }
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Left || text.Length == 0 || e.X < Margins.TotalWidth) return;
+            int position = GetCharIndexFromPosition(e.Location);
+            if (HotspotReleaseClick != null && Styles.IsHotspot(GetStyleAt(position)))
+            {
+                HotspotReleaseClick(this, new HotspotClickEventArgs(ModifierKeys, position));
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            int margin = Margins.At(e.X);
+            if (margin >= 0 && Margins[margin].Sensitive && MarginClick != null)
+            {
+                int line = LineFromPosition(GetCharIndexFromPosition(new Point(Margins.TotalWidth, e.Y)));
+                MarginClick(this, new MarginClickEventArgs(ModifierKeys, Lines[line].Position, margin));
             }
         }
     }
@@ -82,9 +250,10 @@ namespace ScintillaNET
             get { return ((TextBox)owner).Lines.Length == 0 ? 1 : ((TextBox)owner).Lines.Length; }
         }
 
+        // As in ScintillaNET, the index is clamped to the lines that exist.
         public Line this[int index]
         {
-            get { return new Line(owner, index); }
+            get { return new Line(owner, Math.Max(0, Math.Min(index, Count - 1))); }
         }
     }
 
@@ -104,5 +273,233 @@ namespace ScintillaNET
         {
             get { return owner.GetFirstCharIndexFromLine(Index) < 0 ? owner.TextLength : owner.GetFirstCharIndexFromLine(Index); }
         }
+
+        public uint MarkerGet()
+        {
+            return owner.MarkerGet(Index);
+        }
+
+        public void MarkerAdd(int marker)
+        {
+            owner.MarkerSet(Index, owner.MarkerGet(Index) | (1u << marker));
+        }
+
+        public void MarkerDelete(int marker)
+        {
+            owner.MarkerSet(Index, marker < 0 ? 0 : owner.MarkerGet(Index) & ~(1u << marker));
+        }
+    }
+
+    public class Style
+    {
+        public const int Default = 32;
+        public const int LineNumber = 33;
+
+        public Color ForeColor { get; set; }
+        public Color BackColor { get; set; }
+        public string Font { get; set; }
+        public int Size { get; set; }
+        public bool Hotspot { get; set; }
+
+        public Style()
+        {
+            ForeColor = Color.Black;
+            BackColor = Color.White;
+            Font = "Verdana";
+            Size = 8;
+        }
+
+        internal void CopyFrom(Style other)
+        {
+            ForeColor = other.ForeColor;
+            BackColor = other.BackColor;
+            Font = other.Font;
+            Size = other.Size;
+            Hotspot = other.Hotspot;
+        }
+
+        internal Font GetFont(Font fallback)
+        {
+            try
+            {
+                return new Font(Font, Size);
+            }
+            catch (ArgumentException)
+            {
+                return fallback;
+            }
+        }
+    }
+
+    public class StyleCollection
+    {
+        private readonly Dictionary<int, Style> styles = new Dictionary<int, Style>();
+
+        public Style this[int index]
+        {
+            get
+            {
+                Style style;
+                if (!styles.TryGetValue(index, out style))
+                {
+                    style = new Style();
+                    if (index != Style.Default && styles.ContainsKey(Style.Default)) style.CopyFrom(styles[Style.Default]);
+                    styles[index] = style;
+                }
+                return style;
+            }
+        }
+
+        internal void ClearAll()
+        {
+            Style def = this[Style.Default];
+            foreach (Style style in styles.Values)
+            {
+                if (style != def) style.CopyFrom(def);
+            }
+        }
+
+        internal bool IsHotspot(int index)
+        {
+            return styles.ContainsKey(index) && styles[index].Hotspot;
+        }
+    }
+
+    public class Margin
+    {
+        public int Width { get; set; }
+        public MarginType Type { get; set; }
+        public bool Sensitive { get; set; }
+        public uint Mask { get; set; }
+    }
+
+    public class MarginCollection
+    {
+        private readonly Dictionary<int, Margin> margins = new Dictionary<int, Margin>();
+
+        public Margin this[int index]
+        {
+            get
+            {
+                Margin margin;
+                if (!margins.TryGetValue(index, out margin))
+                {
+                    margin = new Margin();
+                    margins[index] = margin;
+                }
+                return margin;
+            }
+        }
+
+        internal int TotalWidth
+        {
+            get
+            {
+                int width = 0;
+                foreach (Margin margin in margins.Values) width += margin.Width;
+                return width;
+            }
+        }
+
+        // Margins lie left to right by index; returns the one under x, or -1.
+        internal int At(int x)
+        {
+            int left = 0;
+            List<int> keys = new List<int>(margins.Keys);
+            keys.Sort();
+            foreach (int index in keys)
+            {
+                left += margins[index].Width;
+                if (x < left) return index;
+            }
+            return -1;
+        }
+    }
+
+    public class Marker
+    {
+        public const int Folder = 30;
+        public const int FolderOpen = 31;
+        public const int FolderEnd = 25;
+        public const int FolderMidTail = 27;
+        public const int FolderOpenMid = 26;
+        public const int FolderSub = 29;
+        public const int FolderTail = 28;
+        public const uint MaskFolders = 0xFE000000;
+
+        public MarkerSymbol Symbol { get; set; }
+        public Color ForeColor { get; private set; }
+        public Color BackColor { get; private set; }
+        public int Alpha { get; private set; }
+
+        public void SetForeColor(Color color)
+        {
+            ForeColor = color;
+        }
+
+        public void SetBackColor(Color color)
+        {
+            BackColor = color;
+        }
+
+        public void SetAlpha(int alpha)
+        {
+            Alpha = alpha;
+        }
+    }
+
+    public class MarkerCollection
+    {
+        private readonly Dictionary<int, Marker> markers = new Dictionary<int, Marker>();
+
+        public Marker this[int index]
+        {
+            get
+            {
+                Marker marker;
+                if (!markers.TryGetValue(index, out marker))
+                {
+                    marker = new Marker();
+                    markers[index] = marker;
+                }
+                return marker;
+            }
+        }
+    }
+
+    public class StyleNeededEventArgs : EventArgs
+    {
+        public StyleNeededEventArgs(int position)
+        {
+            Position = position;
+        }
+
+        public int Position { get; private set; }
+    }
+
+    public class HotspotClickEventArgs : EventArgs
+    {
+        public HotspotClickEventArgs(Keys modifiers, int position)
+        {
+            Modifiers = modifiers;
+            Position = position;
+        }
+
+        public Keys Modifiers { get; private set; }
+        public int Position { get; private set; }
+    }
+
+    public class MarginClickEventArgs : EventArgs
+    {
+        public MarginClickEventArgs(Keys modifiers, int position, int margin)
+        {
+            Modifiers = modifiers;
+            Position = position;
+            Margin = margin;
+        }
+
+        public Keys Modifiers { get; private set; }
+        public int Position { get; private set; }
+        public int Margin { get; private set; }
     }
 }

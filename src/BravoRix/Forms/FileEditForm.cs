@@ -593,6 +593,11 @@ namespace BravoRix.Forms
         {
             private string pattern;
 
+            // Arithmetic: the left operand, the operators and the right operand, e.g. "1+2".
+            public InsertSpaceSnippet() : this(@"^(\d+)([\+\-\*/%]+)(\d+)$")
+            {
+            }
+
             public InsertSpaceSnippet(string pattern) : base("")
             {
                 this.pattern = pattern;
