@@ -64,9 +64,32 @@ namespace ScintillaNET
             get { return LineFromPosition(SelectionStart); }
         }
 
+        // Lines are counted on the text itself ('\n' ends a line), as Scintilla does; Mono's
+        // GetLineFromCharIndex counts from 1.
         public int LineFromPosition(int position)
         {
-            return GetLineFromCharIndex(Math.Max(0, Math.Min(position, TextLength)));
+            int line = 0;
+            int end = Math.Max(0, Math.Min(position, text.Length));
+            for (int i = 0; i < end; i++)
+            {
+                if (text[i] == '\n') line++;
+            }
+            return line;
+        }
+
+        internal int PositionFromLine(int line)
+        {
+            int position = 0;
+            while (line > 0 && position < text.Length)
+            {
+                if (text[position++] == '\n') line--;
+            }
+            return position;
+        }
+
+        internal int LineCount
+        {
+            get { return LineFromPosition(text.Length) + 1; }
         }
 
         public int GetCharAt(int position)
@@ -247,7 +270,7 @@ namespace ScintillaNET
 
         public int Count
         {
-            get { return ((TextBox)owner).Lines.Length == 0 ? 1 : ((TextBox)owner).Lines.Length; }
+            get { return owner.LineCount; }
         }
 
         // As in ScintillaNET, the index is clamped to the lines that exist.
@@ -271,7 +294,7 @@ namespace ScintillaNET
 
         public int Position
         {
-            get { return owner.GetFirstCharIndexFromLine(Index) < 0 ? owner.TextLength : owner.GetFirstCharIndexFromLine(Index); }
+            get { return owner.PositionFromLine(Index); }
         }
 
         public uint MarkerGet()
