@@ -270,16 +270,13 @@ def on_sign(r):  # 21036 scriptEncryptReq (layout guessed: strings lines; byte t
     return [(21037, Writer().strings(signed).byte(kind))]
 
 
-def on_recharge(r):  # 21021 GmRechargeReq (layout guessed: str account; str amount; ...)
-    account, amount = r.str(), r.str()
-    try:
-        value = int(amount)
-    except ValueError:
-        return [(21022, Writer().int(1).str("%s amount '%s' is not a number" % (stamp(), amount)))]
+def on_recharge(r):  # 21021 GmRechargeReq {str gv; str serverId; str dbIp; str dbPort; str account; int amount}
+    r.str(), r.str(), r.str(), r.str()
+    account, value = r.str(), r.int()
     with lock:
         balances[account] = balances.get(account, 0) + value
         total = balances[account]
-    return [(21022, Writer().int(0).str("%s %s recharged %d, balance %d" % (stamp(), account, value, total)))]
+    return [(21022, Writer().str("%s %s recharged %d, balance %d" % (stamp(), account, value, total)))]
 
 
 def on_channels(r):  # 21007 GmGetAllChannelReq
