@@ -689,9 +689,84 @@ namespace BravoRix
         }
 
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-        private void button1_Click(object sender, EventArgs e)
+        private void button1_Click_1(object sender, EventArgs e)
         {
+            SaveBaoBao();
+            ConfigData.save();
+            MessageBox.Show("保存成功");
+        }
 
+        private void button2_Click(object sender, EventArgs e)
+        {
+            SaveNameViewColor();
+            SaveSectionValues(this.numericUpDown44, this.numericUpDown43, this.numericUpDown42, this.numericUpDown41, this.radioButton12, this.radioButton11);
+            SaveSectionValues(this.numericUpDown40, this.numericUpDown39, this.numericUpDown38, this.numericUpDown37, this.radioButton10, this.radioButton9);
+            SaveSectionValues(this.numericUpDown36, this.numericUpDown35, this.numericUpDown34, this.numericUpDown33, this.radioButton8, this.radioButton7);
+            SaveSectionValues(this.numericUpDown45);
+            ConfigData.save();
+            MessageBox.Show("保存成功");
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            SaveSectionValues(this.checkBox15);
+            ConfigData.save();
+            MessageBox.Show("保存成功");
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            SaveWuQiUpgrade();
+            ConfigData.save();
+            MessageBox.Show("保存成功");
+        }
+
+        //修改火神配置
+        private void button5_Click(object sender, EventArgs e)
+        {
+            saveSkilldata();
+            MessageBox.Show("保存成功");
+        }
+
+        //技能属性设置完成
+        private void button6_Click(object sender, EventArgs e)
+        {
+            saveSkilldata();
+            MessageBox.Show("保存成功");
+        }
+
+        // Wired by the designer; nothing is done on these tab events.
+        private void functionSetup_tabControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void SkillMagic_TabControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage22_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage26_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage50_Click(object sender, EventArgs e)
+        {
+        }
+
+        // Weapon[2]Lim is written with the others by button4; radioButton6 is on no page.
+        private void numericUpDown64_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton6_CheckedChanged(object sender, EventArgs e)
+        {
         }
 
 

@@ -154,6 +154,62 @@ namespace BravoRix
                 this.skill431CD.Value = int.Parse(this.skill208data["[Skill431 Config]xCd"]);
             }
         }
+
+        /// <summary>
+        /// Keeps skill208data in step with the skill controls, under the keys InitSkill208 reads
+        /// them from. Only keys the file already holds are updated, so the designer's initial
+        /// values never enter skill208data ahead of the file's.
+        /// </summary>
+        private void skilldataValueChange(object sender, EventArgs e)
+        {
+            Control[] controls = new Control[] { this.Skill208CD, this.Skill208Rage, this.Skill208PowerRate, this.Skill7Rate, this.Skill7PowerRate, this.skill431time, this.skill431CD };
+            string[] keys = new string[] { "[Skill208 Config]xCd", "[Skill208 Config]xConsumeRage", "[Skill208 Config]xEffectRate", "[Skill7 Config]xCdRate", "[Skill7 Config]xEffectRate", "[Skill431 Config]xTime", "[Skill431 Config]xCd" };
+            Control[] hp = new Control[] { this.skill31HP0, this.skill31HP1, this.skill31HP2, this.skill31HP3, this.skill31HP4, this.skill31HP5, this.skill31HP6, this.skill31HP7, this.skill31HP8, this.skill31HP9 };
+            Control[] spd = new Control[] { this.skill431spdpct0, this.skill431spdpct1, this.skill431spdpct2, this.skill431spdpct3, this.skill431spdpct4, this.skill431spdpct5, this.skill431spdpct6, this.skill431spdpct7, this.skill431spdpct8, this.skill431spdpct9 };
+            string key = null;
+            if (Array.IndexOf(controls, sender) >= 0)
+            {
+                key = keys[Array.IndexOf(controls, sender)];
+            }
+            else if (Array.IndexOf(hp, sender) >= 0)
+            {
+                key = "[Skill31 Config]xThreshold" + Array.IndexOf(hp, sender);
+            }
+            else if (Array.IndexOf(spd, sender) >= 0)
+            {
+                key = "[Skill431 Config]xSpdPct" + Array.IndexOf(spd, sender);
+            }
+            if (key == null || !this.skill208data.ContainsKey(key))
+            {
+                return;
+            }
+            if (sender is NumericUpDown)
+            {
+                this.skill208data[key] = ((NumericUpDown)sender).Value.ToString();
+            }
+            else
+            {
+                this.skill208data[key] = ((Control)sender).Text;
+            }
+        }
+
+        /// <summary>
+        /// Writes skill208data back as the "key#--- value" lines InitSkill208 reads. Like the
+        /// loader, it leaves a missing file alone.
+        /// </summary>
+        private void saveSkilldata()
+        {
+            if (!File.Exists(this.skil208path))
+            {
+                return;
+            }
+            List<string> lines = new List<string>();
+            foreach (KeyValuePair<string, string> kv in this.skill208data)
+            {
+                lines.Add(kv.Key + "#--- " + kv.Value);
+            }
+            FileUtil.WriteAllLines(this.skil208path, lines.ToArray());
+        }
         #endregion
 
         #region 武器强化

@@ -470,5 +470,120 @@ namespace BravoRix
                 MessageBox.Show(StringLookup.MessageTable.Decode(32180) + this.numericUpDown26.Maximum);
             }
         }
+
+        /// <summary>
+        /// Writes numericUpDown32 down to numericUpDown26 back under the keys InitNameViewColor
+        /// reads.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SaveNameViewColor()
+        {
+            Dictionary<string, string> dictionary = ConfigData.dic[StringLookup.MessageTable.Decode(3190)];
+            dictionary[StringLookup.MessageTable.Decode(31376)] = "" + (int)this.numericUpDown32.Value;
+            dictionary[StringLookup.MessageTable.Decode(31410)] = "" + (int)this.numericUpDown31.Value;
+            dictionary[StringLookup.MessageTable.Decode(31448)] = "" + (int)this.numericUpDown30.Value;
+            dictionary[StringLookup.MessageTable.Decode(31486)] = "" + (int)this.numericUpDown29.Value;
+            dictionary[StringLookup.MessageTable.Decode(31532)] = "" + (int)this.numericUpDown28.Value;
+            dictionary[StringLookup.MessageTable.Decode(31570)] = "" + (int)this.numericUpDown27.Value;
+            dictionary[StringLookup.MessageTable.Decode(31616)] = "" + (int)this.numericUpDown26.Value;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitHP()
+        {
+            InitSectionValues(this.numericUpDown44, this.numericUpDown43, this.numericUpDown42, this.numericUpDown41, this.radioButton12, this.radioButton11);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitMP()
+        {
+            InitSectionValues(this.numericUpDown40, this.numericUpDown39, this.numericUpDown38, this.numericUpDown37, this.radioButton10, this.radioButton9);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitMHP()
+        {
+            InitSectionValues(this.numericUpDown36, this.numericUpDown35, this.numericUpDown34, this.numericUpDown33, this.radioButton8, this.radioButton7);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitLuck()
+        {
+            InitSectionValues(this.numericUpDown45);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitOtherSet1()
+        {
+            InitSectionValues(this.checkBox15);
+        }
+
+        /// <summary>
+        /// Loads inputs from the shared section, each under its own Name as the setup.cfg inputs
+        /// are. A missing key leaves the input as it is; a switch is on only for 1.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void InitSectionValues(params Control[] controls)
+        {
+            Dictionary<string, string> dictionary = ConfigData.dic[StringLookup.MessageTable.Decode(3190)];
+            foreach (Control control in controls)
+            {
+                if (!dictionary.ContainsKey(control.Name))
+                {
+                    continue;
+                }
+                int value = int.Parse(dictionary[control.Name]);
+                if (control is NumericUpDown)
+                {
+                    NumericUpDown numericUpDown = control as NumericUpDown;
+                    if ((decimal)value <= numericUpDown.Maximum)
+                    {
+                        numericUpDown.Value = (decimal)value;
+                    }
+                    else
+                    {
+                        MessageBox.Show("温馨提示，配置中的的键： " + control.Name + "的值保存的配置值太大，超过确定范围，（设置范围最大" + numericUpDown.Maximum);
+                    }
+                }
+                else if (control is CheckBox)
+                {
+                    (control as CheckBox).Checked = (value == 1);
+                }
+                else if (control is RadioButton)
+                {
+                    (control as RadioButton).Checked = (value == 1);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes inputs back under the keys InitSectionValues reads, listing a new key so that
+        /// ConfigData.save writes it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SaveSectionValues(params Control[] controls)
+        {
+            string section = StringLookup.MessageTable.Decode(3190);
+            Dictionary<string, string> dictionary = ConfigData.dic[section];
+            foreach (Control control in controls)
+            {
+                if (control is NumericUpDown)
+                {
+                    dictionary[control.Name] = "" + (int)(control as NumericUpDown).Value;
+                }
+                else if (control is CheckBox)
+                {
+                    dictionary[control.Name] = (control as CheckBox).Checked ? "1" : "0";
+                }
+                else if (control is RadioButton)
+                {
+                    dictionary[control.Name] = (control as RadioButton).Checked ? "1" : "0";
+                }
+                if (!ConfigData.keyNameDic[section].Contains(control.Name))
+                {
+                    ConfigData.keyNameDic[section].Add(control.Name);
+                }
+            }
+        }
     }
 }

@@ -1,10 +1,35 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 
 namespace BravoRix
 {
     public partial class FunctionSetup : Form
     {
+        private string[] 道士宠物表头键值前缀数组 = new string[] { "人物等级", "宠物名称", "宠物类型", "召唤概率" };
+        private string[] shengShouArrays = new string[] { "神兽人物等级", "神兽名称", "神兽类型", "神兽召唤概率" };
+        private string[] yueLingArrays = new string[] { "月灵人物等级", "月灵名称", "月灵类型", "月灵召唤概率" };
+        private string[] kulouArrays = new string[] { "骷髅人物等级", "骷髅名称", "骷髅类型", "骷髅召唤概率" };
+
+        private List<string> 强化技能威力倍数列表 = new List<string>();
+        private List<string> 道士宠物设置人物等级Key列表 = new List<string>();
+        private List<string> shengShouHumLevelList = new List<string>();
+        private List<string> yueLingHumLevelList = new List<string>();
+        private List<string> kulouHumLevelList = new List<string>();
+        private List<string> 道士宠物名称列表 = new List<string>();
+        private List<string> shengShouNameList = new List<string>();
+        private List<string> yueLingNameList = new List<string>();
+        private List<string> kulouNameList = new List<string>();
+
+        private DataTable 道士技能召唤宠物数据表 = new DataTable();
+        private DataTable shengShouDataTable = new DataTable();
+        private DataTable yueLingDataTable = new DataTable();
+        private DataTable kulouDataTable = new DataTable();
+
+        private string skil208path = ConfigData.basePath + "/config/Skill208.cfg";
+        private Dictionary<string, string> skill208data = new Dictionary<string, string>();
+
         public FunctionSetup()
         {
             InitializeComponent();

@@ -13,6 +13,8 @@ namespace BravoRix
         public static List<string> SetupDomainList = new List<string>();
         public static Dictionary<String,List<String>> SetupDomainKeyListDic = new Dictionary<string, List<string>>();
         public static Dictionary<String, Dictionary<string, String>> SetupDomainKeyDicDic = new Dictionary<string, Dictionary<string, string>>();
+        public static String DefSetupDomainName = "Setup";
+        public static String DefSetupDomainNameForTextBoxName = "道士技能设置";
         public static Setup instance;
         public Setup()
         {
