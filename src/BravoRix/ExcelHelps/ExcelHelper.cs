@@ -7,7 +7,8 @@ namespace BravoRix.ExcelHelps
 {
     /// <summary>
     /// Reads an .xls or .xlsx workbook through NPOI into an ExcelFile. Each cell is taken as the
-    /// text the sheet shows for it; an empty or missing cell is DBNull.
+    /// text the sheet shows for it (a formula cell as its saved result); an empty or missing cell
+    /// is DBNull.
     /// </summary>
     public class ExcelHelper : IDisposable
     {
@@ -27,7 +28,6 @@ namespace BravoRix.ExcelHelps
                 stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 workbook = WorkbookFactory.Create(stream);
             }
-            IFormulaEvaluator evaluator = workbook.GetCreationHelper().CreateFormulaEvaluator();
             DataFormatter formatter = new DataFormatter();
             ExcelFile file = new ExcelFile();
             for (int s = 0; s < workbook.NumberOfSheets; s++)
@@ -46,9 +46,22 @@ namespace BravoRix.ExcelHelps
                     for (int c = 0; c < cells; c++)
                     {
                         ICell cell = row.GetCell(c);
-                        if (cell != null && cell.CellType != CellType.Blank)
+                        if (cell == null || cell.CellType == CellType.Blank)
                         {
-                            dr[c] = formatter.FormatCellValue(cell, evaluator);
+                            continue;
+                        }
+                        // A formula cell gives the result the workbook saved with it.
+                        if (cell.CellType == CellType.Formula && cell.CachedFormulaResultType == CellType.Numeric)
+                        {
+                            dr[c] = cell.NumericCellValue.ToString();
+                        }
+                        else if (cell.CellType == CellType.Formula && cell.CachedFormulaResultType == CellType.String)
+                        {
+                            dr[c] = cell.StringCellValue;
+                        }
+                        else
+                        {
+                            dr[c] = formatter.FormatCellValue(cell);
                         }
                     }
                     table.Rows.Add(dr);
