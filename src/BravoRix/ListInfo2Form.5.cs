@@ -634,4 +634,16 @@ namespace BravoRix
             }
         }
     }
+
+    /// <summary>
+    /// File names under ConfigData.basePath.
+    /// </summary>
+    static class Constants
+    {
+        /// <summary>
+        /// The engine's Zaldalia configuration (the file ZaldaliaConfigData edits); its item_stc
+        /// section lists the pickup filter types.
+        /// </summary>
+        public const string ZaldaliaFilterItemFileName = "/config/TEC11.cfg";
+    }
 }

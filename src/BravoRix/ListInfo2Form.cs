@@ -12,9 +12,10 @@ namespace BravoRix
 {
     public partial class ListInfo2Form : Form
     {
-        private string taozhuangNo = "";
+        public static string taozhuangNo = "";
+        public static TaoZhuangJiNengWeiLiForm taozhuangweiliForm;
         private string groupItemListFile;
-        private string skillPowerItemListFile;
+        private static string skillPowerItemListFile;
         private string itemRuleListFile;
         private string shopItemFilePath;
         private string itemDescFilePath;
@@ -84,6 +85,16 @@ namespace BravoRix
         private string customSkillsFilePath;
 
         private List<string> customSkillList = new List<string>();
+
+        private List<string> suitAttrListViewLinesList = new List<string>();
+
+        private List<ListViewItem> suitAttrListViewItemsList = new List<ListViewItem>();
+
+        private ListViewItem skillPower_lastOpItem;
+
+        private int whichboxpos;
+
+        private string SurplusPlatePadName;
 
         private void ListInfo2Form_FormClosed(object sender, FormClosedEventArgs e)
         {
