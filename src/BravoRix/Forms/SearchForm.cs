@@ -58,8 +58,9 @@ namespace BravoRix.Forms
                     if (subItem.Text.Contains(text))
                     {
                         itemListView.SelectedItems.Clear();
-                        item.Selected = true;
+                        // Focused first: the owner's selection handlers read FocusedItem.
                         item.Focused = true;
+                        item.Selected = true;
                         item.EnsureVisible();
                         return;
                     }
