@@ -5,6 +5,7 @@ using System.Net;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
+using BravoRix.Network;
 using BravoRix.Tools;
 
 namespace BravoRix
@@ -96,18 +97,26 @@ namespace BravoRix
             }
             saveLogin(textBox_account.Text.Trim(), textBox_password.Text);
 
-            // The server list goes first, so the main window's own handlers, registered after it,
-            // keep their codes.
-            ServerListForm serverListForm = new ServerListForm();
+            // The server list is the main window's own, and the main window shows the replies
+            // of the servers started from it, so it is open behind the list.
             MainForm mainForm = new MainForm();
+            ServerListForm serverListForm = mainForm.serverListForm;
             serverListForm.Owner = this;
             serverListForm.FormClosed += delegate
             {
                 Hide();
-                mainForm.Show();
+                mainForm.Activate();
             };
             Hide();
+            mainForm.Show();
             serverListForm.Show();
+            // The management login; its answer shows the current server in the main window.
+            if (mainForm.connect())
+            {
+                UASegment pack = new UASegment(CCode.ADMIN_LOGIN_CLIENT);
+                pack.writeString(ConfigData.realAccountName);
+                pack.send();
+            }
         }
 
         /// <summary>

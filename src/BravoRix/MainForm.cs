@@ -22,7 +22,7 @@ namespace BravoRix
         public static ListInfo2Form listInfo2Form = null;
         public ListInfo1 listInfo1Form = null;
         public ClientControlForm clientControlForm = null;
-        private ServerListForm serverListForm = null;
+        public ServerListForm serverListForm = null;
         public FunctionSetup funcSetupForm = null;
         public RechargeForm rechargeForm = null;
         public MonsterForm monsterForm = null;
