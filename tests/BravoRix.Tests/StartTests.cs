@@ -18,6 +18,7 @@ namespace BravoRix.Tests
         public void Dispose()
         {
             Environment.CurrentDirectory = oldDirectory;
+            Directory.Delete(dir, true);
         }
 
         [Fact]
