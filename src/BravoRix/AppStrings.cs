@@ -6,6 +6,8 @@ namespace BravoRix
     /// </summary>
     public static class AppStrings
     {
+        public const string 商城物品 = "商城编辑器";//tabPage_ShopList
+
         public static readonly string 物品规则 = StringLookup.MessageTable.GetString(55150);//tabPage_ItemRuler
 
         public static readonly string 套装属性 = StringLookup.MessageTable.GetString(55162);//tabPage_SuitSys

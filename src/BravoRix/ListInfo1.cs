@@ -177,7 +177,7 @@ namespace BravoRix
             for (int i = 0; i < lines.Length; i++)
             {
                 string text = lines[i];
-                // Blank lines are skipped here, while the item file loader does not skip them.
+                // Blank lines are skipped here, as in the item file loader.
                 if (text.Equals("") || text.Length == 0)
                 {
                     continue;
@@ -226,6 +226,10 @@ namespace BravoRix
             for (int i = 0; i < lines.Length; i++)
             {
                 string text = lines[i];
+                if (text.Equals(""))
+                {
+                    continue;
+                }
                 string[] parm = StringUtils.split(text);
                 try
                 {

@@ -364,6 +364,7 @@ namespace BravoRix
 			this.itemRule_checkBox20.TabIndex = 19;
 			this.itemRule_checkBox20.Text = StringLookup.MessageTable.GetString(61928);
 			this.itemRule_checkBox20.UseVisualStyleBackColor = true;
+			this.itemRule_checkBox20.CheckedChanged += this.itemRule_CheckedChange;
 			this.itemRule_checkBox19.AutoSize = true;
 			this.itemRule_checkBox19.Location = new System.Drawing.Point(14, 227);
 			this.itemRule_checkBox19.Name = StringLookup.MessageTable.GetString(61940);

@@ -149,7 +149,7 @@ namespace BravoRix
                 }
 
                 if (line == null || line.Length <= 0) {
-                    return;
+                    continue;
                 }
                 try {
                     line = line.Replace('\t', ' ');
@@ -185,7 +185,7 @@ namespace BravoRix
                         threeTypeListInner = new List<string>();
                         twoTypeListDicInner.Add(coinName, threeTypeListInner);
                     }
-                    threeTypeListInner.Add(twoType + "|" + sliverPrice + "|" + price + "|" + mustCondition + "|" + spCoinName);
+                    threeTypeListInner.Add(twoType + ";" + sliverPrice + ";" + price + ";" + mustCondition + ";" + spCoinName);
 
 
 
@@ -268,7 +268,7 @@ namespace BravoRix
             string name = this.listInfo2TabControl.SelectedTab.Text;
 
             #region 商城物品
-            if (name == "商城物品") {
+            if (name == AppStrings.商城物品) {
                 this.shopItem__RefreshItemList();
                 this.shopItem_LoadAllShopItemFromFile();
                 SetContextMenuStripDefaultItem();
@@ -627,7 +627,7 @@ namespace BravoRix
                 else {
                     itemRule_limit_ListView.Items.Add(itemName);
                     itemRule_limitNameList.Add(itemName);
-                    itemRule_limitItemDic.Add(itemName, itemRule_getLimitAttr());//确保没有空格
+                    itemRule_limitItemDic.Add(itemName, itemRule_getLimitAttr());
                         
                 }
             }
@@ -706,7 +706,7 @@ namespace BravoRix
                     sb.Append("0");
                 }
             }
-            return sb.ToString();
+            return string.Join(" ", sb.ToString().ToCharArray());
         }
 
 

@@ -161,8 +161,7 @@ namespace BravoRix
             {
                 return;
             }
-            // Each line becomes a single record. Save writes every record onto one line joined by
-            // '#', so StringUtils.split must also separate records there.
+            // Each line becomes a single record, as save writes them.
             lines = FileUtil.ReadAllLines(suitItemFilePath);
             for (int i = 0; i < lines.Length; i++)
             {
@@ -174,10 +173,9 @@ namespace BravoRix
                 string[] strArr = StringUtils.split(str);
                 string taoNo = strArr[2];
                 // A turn-in line is count, necessary flag, suit id, description, item. It is keyed
-                // as "id_description" and stored as "count_necessary_item". Add throws on a
-                // repeated key, so each suit id and description pair may appear only once in the
-                // file.
-                suititemMap.Add(taoNo + "_" + strArr[3], strArr[0] + "_" + strArr[1] + "_" + strArr[4]);
+                // as "id_description" and stored as "count_necessary_item". A repeated pair, or
+                // the same file read again on the next visit of the tab, keeps the last record.
+                suititemMap[taoNo + "_" + strArr[3]] = strArr[0] + "_" + strArr[1] + "_" + strArr[4];
             }
 
         }
@@ -271,7 +269,7 @@ namespace BravoRix
         }
 
         /// <summary>
-        /// Builds one file line, for example "12#4|2#desc#item#1|0|…#10|0|…#5|0|…#". Each list is
+        /// Builds one file line, for example "12 4|2 desc item 1|0|… 10|0|… 5|0|… ". Each list is
         /// padded to 40 entries with "0", whatever the number of controls. Points are appended only
         /// when they are above zero, which matches the parser's bare-count case.
         /// </summary>
@@ -284,13 +282,13 @@ namespace BravoRix
             }
             StringBuilder sb = new StringBuilder();
             sb.Append(suitId_numericUpDown.Value.ToString());
-            sb.Append("#");
+            sb.Append(" ");
             sb.Append(suitCount_numericUpDown.Value.ToString() + numericStr);
-            sb.Append("#");
+            sb.Append(" ");
             sb.Append(suitDesc_textBox.Text);
-            sb.Append("#");
+            sb.Append(" ");
             sb.Append(suitItem_textBox.Text);
-            sb.Append("#");
+            sb.Append(" ");
             string[] strings = new string[40];
             for (int i = 0, j = checkBoxes.Length; i < 40; i++)
             {
@@ -298,14 +296,14 @@ namespace BravoRix
             }
             var value = string.Join("|", strings);
             sb.Append(value);
-            sb.Append("#");
+            sb.Append(" ");
             strings = new string[40];
             for (int i = 0, j = persNumericUpDowns.Length; i < 40; i++){
                 strings[i] = i < j ? persNumericUpDowns[i].Value.ToString() : "0";
             }
             value = string.Join("|", strings);
             sb.Append(value);
-            sb.Append("#");
+            sb.Append(" ");
             strings = new string[40];
             for (int i = 0, j = pointsNumericUpDowns.Length; i < 40; i++)
             {
@@ -313,7 +311,7 @@ namespace BravoRix
             }
             value = string.Join("|", strings);
             sb.Append(value);
-            sb.Append("#");
+            sb.Append(" ");
             return sb.ToString();
         }
 
@@ -451,12 +449,12 @@ namespace BravoRix
                 string[] keyArr = key.Split('_');
                 string value = suititemMap[key];
                 string[] valueArr = value.Split('_');
-                // The file order is count|necessary|id|description|item, the reverse of the
+                // The file order is count necessary id description item, the reverse of the
                 // in-memory key and value layout. This splits keys on '_', so a description
                 // containing '_' would break the fields apart.
-                string join = valueArr[0] + "|" + valueArr[1] + "|" + keyArr[0] + "|" + keyArr[1] + "|" + valueArr[2];
-                // Records are joined with '#' with no leading separator. An empty map writes an
-                // empty file.
+                string join = valueArr[0] + " " + valueArr[1] + " " + keyArr[0] + " " + keyArr[1] + " " + valueArr[2];
+                // One record a line, as initSuitItem reads them. An empty map writes an empty
+                // file.
                 if (sb.Length <= 0)
                 {
                     sb.Append(join);
@@ -464,7 +462,7 @@ namespace BravoRix
                 }
                 else
                 {
-                    sb.Append("#").Append(join);
+                    sb.Append("\r\n").Append(join);
                 }
             }
             if(!File.Exists(suitItemFilePath))

@@ -44,8 +44,8 @@ namespace BravoRix
         }
 
         /// <summary>
-        /// Builds the ValueN/TimesN map for the item now shown in the grid. Row i is paired with
-        /// magicList[i], so the grid must hold one row per magicList entry in that order.
+        /// Builds the SKPOWER_N/SKMAXPOWER_N map for the item now shown in the grid. Row i is paired
+        /// with magicList[i], so the grid must hold one row per magicList entry in that order.
         /// </summary>
         private global::System.Collections.Generic.Dictionary<string, int> skillPower_CurItem2DetailsDic()
         {
@@ -59,8 +59,8 @@ namespace BravoRix
                 // both sides agree on which keys exist.
                 if (tableMagicRecord.MagID != 0 && !string.IsNullOrEmpty(tableMagicRecord.MagName) && !string.IsNullOrWhiteSpace(tableMagicRecord.MagName))
                 {
-                    string str = "Value" + tableMagicRecord.MagID;
-                    string str2 = "Times" + tableMagicRecord.MagID;
+                    string str = "SKPOWER_" + tableMagicRecord.MagID;
+                    string str2 = "SKMAXPOWER_" + tableMagicRecord.MagID;
                     string text = this.skillPowerTable.Rows[i][1] as string;
                     // Blank cells count as 0. Any other non-numeric text makes int.Parse below
                     // throw, and the whole add or modify is abandoned.
@@ -153,7 +153,7 @@ namespace BravoRix
                 global::System.Collections.Generic.Dictionary<string, int> dictionary = this.item2SkillPowerdic[current];
                 if (dictionary != null)
                 {
-                    stringBuilder.Append("{\"" + current + "\"}").Append("\r\n");
+                    stringBuilder.Append("[" + current + "]").Append("\r\n");
                     for (int i = 0; i < ZaldaliaTable.magicList.Count; i++)
                     {
                         string key = ZaldaliaTable.magicList[i];
@@ -163,14 +163,14 @@ namespace BravoRix
                         // and stored keys no longer in the table are dropped.
                         if (tableMagicRecord.MagID != 0 && !string.IsNullOrEmpty(tableMagicRecord.MagName) && !string.IsNullOrWhiteSpace(tableMagicRecord.MagName))
                         {
-                            string str = "Value" + tableMagicRecord.MagID;
-                            string str2 = "Times" + tableMagicRecord.MagID;
-                            // If either half of a Value/Times pair is missing, both are written as
-                            // 0 so each MagID always produces exactly two lines.
+                            string str = "SKPOWER_" + tableMagicRecord.MagID;
+                            string str2 = "SKMAXPOWER_" + tableMagicRecord.MagID;
+                            // If either half of a SKPOWER_/SKMAXPOWER_ pair is missing, both are
+                            // written as 0 so each MagID always produces exactly two lines.
                             if (!dictionary.ContainsKey(str) || !dictionary.ContainsKey(str2))
                             {
-                                stringBuilder.Append(str).Append(":").Append("0").Append("\r\n");
-                                stringBuilder.Append(str2).Append(":").Append("0").Append("\r\n");
+                                stringBuilder.Append(str).Append("=").Append("0").Append("\r\n");
+                                stringBuilder.Append(str2).Append("=").Append("0").Append("\r\n");
                             }
                             else
                             {
@@ -178,10 +178,10 @@ namespace BravoRix
                                 int num2;
                                 if (dictionary.TryGetValue(str, out num) && dictionary.TryGetValue(str2, out num2))
                                 {
-                                    // For MagID 7 holding 30 and 5 this writes "Value7:30" and
-                                    // then "Times7:5", each ending in CRLF.
-                                    stringBuilder.Append(str).Append(":").Append(num.ToString()).Append("\r\n");
-                                    stringBuilder.Append(str2).Append(":").Append(num2.ToString()).Append("\r\n");
+                                    // For MagID 7 holding 30 and 5 this writes "SKPOWER_7=30" and
+                                    // then "SKMAXPOWER_7=5", each ending in CRLF.
+                                    stringBuilder.Append(str).Append("=").Append(num.ToString()).Append("\r\n");
+                                    stringBuilder.Append(str2).Append("=").Append(num2.ToString()).Append("\r\n");
                                 }
                             }
                         }

@@ -72,41 +72,41 @@ namespace BravoRix
         private string shopItem_curItem2String(string name, ListViewItem item)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append(shopItem_ItemType_ComboBox.SelectedIndex.ToString()).Append(",");
-            sb.Append(name).Append(",");
+            sb.Append(shopItem_ItemType_ComboBox.SelectedIndex.ToString()).Append(" ");
+            sb.Append(name).Append(" ");
             if (item.SubItems.Count >= 5)
             {
-                sb.Append(item.SubItems[4].Text).Append(",");
+                sb.Append(item.SubItems[4].Text).Append(" ");
             }
             else
             {
-                sb.Append("选择").Append(",");
+                sb.Append("选择").Append(" ");
             }
-            sb.Append(shopItem_ItemPrice_numericUpDown.Value.ToString()).Append("|").Append(shopItem_CurrencyTypeComboBox.SelectedIndex.ToString()).Append(",");
+            sb.Append(shopItem_ItemPrice_numericUpDown.Value.ToString()).Append("|").Append(shopItem_CurrencyTypeComboBox.SelectedIndex.ToString()).Append(" ");
             if (item.SubItems.Count >= 6)
             {
-                sb.Append(item.SubItems[5].Text).Append(",");
+                sb.Append(item.SubItems[5].Text).Append(" ");
             }
             else
             {
-                sb.Append("选择").Append(",");
+                sb.Append("选择").Append(" ");
             }
             if (item.SubItems.Count >= 7)
             {
-                sb.Append(item.SubItems[6].Text).Append(",");
+                sb.Append(item.SubItems[6].Text).Append(" ");
             }
             else
             {
-                sb.Append("选择").Append(",");
+                sb.Append("选择").Append(" ");
             }
 
-            // The description is written raw, so a comma typed in it adds a field and shifts every
+            // The description is written raw, so a blank typed in it adds a field and shifts every
             // following field when the line is split.
-            sb.Append(shopItem_ItemDes_TextBox.Text).Append(",");
-            sb.Append(numericUpDown4.Value).Append(",");
-            sb.Append(numericUpDown5.Value).Append(",");
-            sb.Append(numericUpDown13.Value).Append(",");
-            sb.Append(numericUpDown14.Value).Append(",");
+            sb.Append(shopItem_ItemDes_TextBox.Text).Append(" ");
+            sb.Append(numericUpDown4.Value).Append(" ");
+            sb.Append(numericUpDown5.Value).Append(" ");
+            sb.Append(numericUpDown13.Value).Append(" ");
+            sb.Append(numericUpDown14.Value).Append(" ");
             sb.Append(numericUpDown15.Value);
             return sb.ToString();
         }
@@ -130,7 +130,7 @@ namespace BravoRix
                 }
                 ListViewItem item = shopItem_ItemListView.FocusedItem;
                 //查询是否存在
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < 5; i++)
                 {
                     if (shopItemTypeListDic.ContainsKey(i))
                     {
@@ -351,9 +351,7 @@ namespace BravoRix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void shopItem_ReloadBtn_Click(object sender, EventArgs e)
         {
-            // This is an assignment, not a comparison. It sets the save button enabled and is
-            // always true, so reload always runs and unsaved edits are discarded.
-            if (shopItem_SaveBtn.Enabled = true)
+            if (shopItem_SaveBtn.Enabled == true)
             {
                 shopItem_LoadAllShopItemFromFile();
             }
@@ -557,16 +555,16 @@ namespace BravoRix
            }
             // The stored type is the modify combo index plus 1, because that combo box has no
             // catch-all entry. The first file type is therefore 1.
-            sb.Append((filterItem_ModifyType_ComboBox.SelectedIndex+1).ToString()).Append(",");
-            sb.Append(name).Append(",");
+            sb.Append((filterItem_ModifyType_ComboBox.SelectedIndex+1).ToString()).Append(" ");
+            sb.Append(name).Append(" ");
             // An unchecked flag is written as "选择", not left empty, matching what the display
             // logic treats as off.
-            sb.Append(filterItem_Attr_极品提示_CheckBox.Checked ? "是" : "选择").Append(",");
-            sb.Append(filterItem_Attr_自动捡取_CheckBox.Checked ? "是" : "选择").Append(",");
-            sb.Append(filterItem_Attr_显示名称_CheckBox.Checked ? "是" : "选择").Append(",");
-            sb.Append(filterItem_Attr_内挂隐藏_CheckBox.Checked ? "是" : "选择").Append(",");
+            sb.Append(filterItem_Attr_极品提示_CheckBox.Checked ? "是" : "选择").Append(" ");
+            sb.Append(filterItem_Attr_自动捡取_CheckBox.Checked ? "是" : "选择").Append(" ");
+            sb.Append(filterItem_Attr_显示名称_CheckBox.Checked ? "是" : "选择").Append(" ");
+            sb.Append(filterItem_Attr_内挂隐藏_CheckBox.Checked ? "是" : "选择");
 
-            // The line keeps a trailing comma, so splitting it yields an empty seventh field.
+            // Fields are blank-separated, as the loader and the list refresh split them.
             return sb.ToString();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

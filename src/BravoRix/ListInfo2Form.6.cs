@@ -139,18 +139,18 @@ namespace BravoRix
                 string lineStr = filterItem_curItem2LineStr(filterName);
                 filterItemLineList.Add(lineStr);
                 // Builds the display row straight from the new line instead of refreshing the
-                // whole view. Fields 2 to 5 show "√" unless they are empty or "0". For example, a
-                // line whose fields 2 to 5 are "1", "0", "", "1" displays "√", "", "", "√".
+                // whole view. Fields 2 to 5 show "否" when they are "选择" and "是" otherwise, as
+                // filterItem_RefreshFilterItem_ListViewByType shows them.
                 string[] strArr = StringUtils.split(lineStr);
                 List<string> list = new List<string>();
                 // The type column shows the ModifyType combo text, which is the type the new line
                 // was built with.
                 list.Add(filterItem_ModifyType_ComboBox.Text);
                 list.Add(strArr[1]);
-                list.Add(string.IsNullOrEmpty(strArr[2]) || "0" == strArr[2] ? "" : "√");
-                list.Add(string.IsNullOrEmpty(strArr[3]) || "0" == strArr[3] ? "" : "√");
-                list.Add(string.IsNullOrEmpty(strArr[4]) || "0" == strArr[4] ? "" : "√");
-                list.Add(string.IsNullOrEmpty(strArr[5]) || "0" == strArr[5] ? "" : "√");
+                list.Add(string.IsNullOrEmpty(strArr[2]) || "选择" == strArr[2] ? "否" : "是");
+                list.Add(string.IsNullOrEmpty(strArr[3]) || "选择" == strArr[3] ? "否" : "是");
+                list.Add(string.IsNullOrEmpty(strArr[4]) || "选择" == strArr[4] ? "否" : "是");
+                list.Add(string.IsNullOrEmpty(strArr[5]) || "选择" == strArr[5] ? "否" : "是");
                 ListViewItem newItem = new ListViewItem(list.ToArray());
                 内挂捡取_捡取列表_ListView.Items.Add(newItem);
 
@@ -208,7 +208,7 @@ namespace BravoRix
         {
             ToolTip toolTip = new ToolTip();
             toolTip.ShowAlways = true;
-            toolTip.SetToolTip(this.skillPower_ItemList_ListView, "右键支持搜索");
+            toolTip.SetToolTip(this.内挂捡取_物品_ListView, "右键支持搜索");
         }
 
         private void 内挂捡取_物品_ListView_MouseDown(object sender, MouseEventArgs e)
@@ -325,11 +325,11 @@ namespace BravoRix
                 {
                     StringBuilder buffer = new StringBuilder();
                     // The displayed row uses the name exactly as typed. The stored row uses the
-                    // mapped name. Each has the form "name\tMagID\tflag", where flag is 1 when
-                    // checkBox1 is ticked.
-                    buffer.Append(skillNameTextbox.Text).Append("\t").Append(skillrecord.MagID).Append("\t").Append(b);
+                    // mapped name. Each has the form "name MagID flag", single spaces as
+                    // InitCustomSkill splits, where flag is 1 when checkBox1 is ticked.
+                    buffer.Append(skillNameTextbox.Text).Append(" ").Append(skillrecord.MagID).Append(" ").Append(b);
                     StringBuilder tmp = new StringBuilder();
-                    tmp.Append(skillName).Append("\t").Append(skillrecord.MagID).Append("\t").Append(b);
+                    tmp.Append(skillName).Append(" ").Append(skillrecord.MagID).Append(" ").Append(b);
                     string str1 = buffer.ToString();
                     string str2 = tmp.ToString();
                     // Duplicates are detected on the stored, mapped form. An alias and its target
@@ -356,13 +356,13 @@ namespace BravoRix
                 MessageBox.Show("请选择要删除的项");
                 return;
             }
-            string txt = customListView.FocusedItem.Text;
+            int index = customListView.FocusedItem.Index;
             if (customListView.FocusedItem != null)
             {
                 customListView.Items.Remove(customListView.FocusedItem);
-                // Removes by the display text. This matches the stored string only when the typed
-                // name was not an alias.
-                customSkillList.Remove(txt);
+                // Removes by position: the rows and customSkillList are filled and added to in
+                // the same order, while a row's text differs from its stored line.
+                customSkillList.RemoveAt(index);
             }
             else
             {
@@ -496,15 +496,15 @@ namespace BravoRix
                 if(box_Map.ContainsKey(boxname))
                 {
                     Dictionary<String, List<String>> boxitemlist = this.box_Map[boxname];
-                    if (boxitemlist.ContainsKey("第一格"))
+                    if (boxitemlist.ContainsKey("first"))
                     {
-                        List<String> firstitemlist = boxitemlist["第一格"];
+                        List<String> firstitemlist = boxitemlist["first"];
                         if (firstitemlist != null && firstitemlist.Count > 0)
                         {
                             foreach (String itemstr in firstitemlist)
                             {
-                                // Each entry is "item;kind;prob". Only the item name is shown. An
-                                // entry with fewer than three fields throws here.
+                                // Each entry is "item;col;row;colspacing;rowspacing". Only the item
+                                // name is shown. An entry with fewer than three fields throws here.
                                 String[] itemarr = itemstr.Split(new char[] { ';' });
                                 String item = itemarr[0];
                                 String kind = itemarr[1];
@@ -513,9 +513,9 @@ namespace BravoRix
                             }
                         }
                     }
-                    if(boxitemlist.ContainsKey("第二格"))
+                    if(boxitemlist.ContainsKey("second"))
                     {
-                        List<String> firstitemlist = boxitemlist["第二格"];
+                        List<String> firstitemlist = boxitemlist["second"];
                         if (firstitemlist != null && firstitemlist.Count > 0)
                         {
                             foreach (String itemstr in firstitemlist)
@@ -528,9 +528,9 @@ namespace BravoRix
                             }
                         }
                     }
-                    if (boxitemlist.ContainsKey("第三格"))
+                    if (boxitemlist.ContainsKey("third"))
                     {
-                        List<String> firstitemlist = boxitemlist["第三格"];
+                        List<String> firstitemlist = boxitemlist["third"];
                         if (firstitemlist != null && firstitemlist.Count > 0)
                         {
                             foreach (String itemstr in firstitemlist)
@@ -693,50 +693,50 @@ namespace BravoRix
                 if (this.whichboxpos == 1)
                 {
                     boxitemgroupview = this.firstlistView;
-                    if (boxitemlist.ContainsKey("第一格"))
+                    if (boxitemlist.ContainsKey("first"))
                     {
-                        listview = boxitemlist["第一格"];
+                        listview = boxitemlist["first"];
                     }
                     else
                     {
                         listview = new List<String>();
-                        boxitemlist.Add("第一格", listview);
+                        boxitemlist.Add("first", listview);
                     }
 
                 }
                 else if(this.whichboxpos == 2)
                 {
                     boxitemgroupview = this.secondlistView;
-                    if (boxitemlist.ContainsKey("第二格"))
+                    if (boxitemlist.ContainsKey("second"))
                     {
-                        listview = boxitemlist["第二格"];
+                        listview = boxitemlist["second"];
                     }
                     else
                     {
                         listview = new List<String>();
-                        boxitemlist.Add("第二格", listview);
+                        boxitemlist.Add("second", listview);
                     }
                 }
                 else if (this.whichboxpos == 3)
                 {
                     boxitemgroupview = this.thirdlistView;
-                    if (boxitemlist.ContainsKey("第三格"))
+                    if (boxitemlist.ContainsKey("third"))
                     {
-                        listview = boxitemlist["第三格"];
+                        listview = boxitemlist["third"];
                     }
                     else
                     {
                         listview = new List<String>();
-                        boxitemlist.Add("第三格", listview);
+                        boxitemlist.Add("third", listview);
                     }
                 }
                 
                 if(this.box_itemlist_listView.FocusedItem != null)
                 {
                     string itemname = this.box_itemlist_listView.FocusedItem.Text;
-                    // New entries always get kind 0 and value 1, in the same "item;kind;prob"
-                    // layout that the loader splits on ';'.
-                    string itemkindstr = itemname + ";0;" + 1;//物品类
+                    // New entries get 0 and 1 and no spacing, in the five-field layout that
+                    // the loader builds and the row/column editing and save read.
+                    string itemkindstr = itemname + ";0;" + 1 + ";0;0";//物品类
                     int samecount = -1;
                     // An item may appear only once per slot. The match is exact on the name field,
                     // and the same item can still go into a different slot.

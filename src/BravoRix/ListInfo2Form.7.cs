@@ -89,12 +89,9 @@ namespace BravoRix
             if (currListView.FocusedItem != null)
             {
                 string ct = currListView.FocusedItem.Text;
-                decimal cl = this.numericUpDown2.Value;
-                decimal rl = this.numericUpDown1.Value;
-                // The key built here has only three fields, but setNumOrRate stores five, so an
-                // entry that has been edited no longer matches this key and the removal stops with
-                // the not-configured message.
-                if (!handleInfo.Contains(ct + ";" + cl + ";" + rl))
+                // The entry is found by its item name, as button4_Click checks for duplicates.
+                string entry = handleInfo.Find(p => p.Split(';')[0] == ct);
+                if (entry == null)
                 {
                     MessageBox.Show(this, "还没有配置");
                     return;
@@ -104,7 +101,7 @@ namespace BravoRix
                 // the saved data stay in step.
                 currListView.Items.Remove(currListView.FocusedItem);
 
-                handleInfo.Remove(ct + ";" + cl + ";" + rl);
+                handleInfo.Remove(entry);
             }
         }
 
@@ -145,11 +142,10 @@ namespace BravoRix
                                 {
                                     num = "0";
                                 }
-                                // Each output line is
-                                // boxType=fromwhere=start=num=boxnum=erect=replete, for example
-                                // "X=A=2=3=first=0=1" for the entry "A;2;3;0;1" under the key
-                                // first; the field order differs from the in-memory entry.
-                                sb.Append(boxType).Append("=").Append(fromwhere).Append("=").Append(startindex).Append("=").Append(num).Append("=").Append(boxnum).Append("=").Append(erectnum).Append("=").Append(repleteNum).Append("\r\n");
+                                // Each output line is "boxType fromwhere start num boxnum erect
+                                // replete", the fields InitOpenBoxList reads, for example
+                                // "X A 2 3 first 0 1" for the entry "A;2;3;0;1" under the key first.
+                                sb.Append(boxType).Append(" ").Append(fromwhere).Append(" ").Append(startindex).Append(" ").Append(num).Append(" ").Append(boxnum).Append(" ").Append(erectnum).Append(" ").Append(repleteNum).Append("\r\n");
                             }
                         }
                     }
@@ -583,20 +579,20 @@ namespace BravoRix
                         foreach (string k3 in v3)
                         {
                             sb.Append(k1);
-                            sb.Append("=").Append(k2);
-                            sb.Append("=").Append(k3);
+                            sb.Append(" ").Append(k2);
+                            sb.Append(" ").Append(k3);
                             string textkey2 = k1 + "|" + k2 + "|" + k3;
-                            // A combination with no recipe value still gets its three fields
-                            // appended but no line ending, so its text runs straight into the next
-                            // line of the file.
+                            // A combination with no recipe value is written as its three fields
+                            // alone, which IniMergeList reads back as a level with no recipe.
                             if (this.peifangListDic.ContainsKey(textkey2))
                             {
                                 string v4 = this.peifangListDic[textkey2];
-                                // Stored recipe values use "|" between parts; in the file these
-                                // become spaces so they do not clash with the "=" field separator.
+                                // Stored recipe values use "|" between parts; in the file, as
+                                // IniMergeList reads them, these become spaces.
                                 v4 = v4.Replace('|', ' ');
-                                sb.Append("=").Append(v4).Append("\r\n");
+                                sb.Append(" ").Append(v4);
                             }
+                            sb.Append("\r\n");
                         }
                     }
                 }

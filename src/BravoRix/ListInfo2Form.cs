@@ -722,7 +722,7 @@ namespace BravoRix
         /// <summary>
         /// This builds two lookups from the recipe file. rececleOneListDic maps a first-level
         /// category to its second-level names, and rececleTwoListDic maps "first|second" to its
-        /// comma-joined recipe. Entries are added to what the dictionaries already hold, so running
+        /// "|"-joined recipe. Entries are added to what the dictionaries already hold, so running
         /// this again does not clear them.
         /// </summary>
         private void IniRececleList()
@@ -787,21 +787,21 @@ namespace BravoRix
                     StringBuilder stringBuilder = new StringBuilder();
                     stringBuilder.Append(peifang);
 
-                    // Up to three more fields are joined with commas after the recipe, and fields
-                    // past index 5 are dropped. For example, "A B r x y" is stored as "r,x,y"
-                    // under the key "A|B".
+                    // Up to three more fields are joined with "|" after the recipe, as the recycle
+                    // editor splits them, and fields past index 5 are dropped. For example,
+                    // "A B r x y" is stored as "r|x|y" under the key "A|B".
                     if (parts.Length >= 4)
                     {
-                        stringBuilder.Append(",").Append(parts[3]);
+                        stringBuilder.Append("|").Append(parts[3]);
                     }
 
                     if (parts.Length >= 5)
                     {
-                        stringBuilder.Append(",").Append(parts[4]);
+                        stringBuilder.Append("|").Append(parts[4]);
                     }
                     if (parts.Length >= 6)
                     {
-                        stringBuilder.Append(",").Append(parts[5]);
+                        stringBuilder.Append("|").Append(parts[5]);
                     }
                     // The key joins both levels with "|", so a name that contains "|" could
                     // collide with another pair. A repeated pair keeps the recipe from its last

@@ -75,10 +75,13 @@ namespace BravoRix.Forms
 		{
 			refreshSkillPower_PowerDetailsGrid_FromFile();
 			string currItemID = ListInfo2Form.taozhuangNo;
-			// The indexer throws if the selected set has no header in the file.
-			Dictionary<string, int> values = item2SkillPowerdic[currItemID];
+			// A set with no header in the file keeps the zeros the constructor put in the grid.
+			Dictionary<string, int> values;
 			skillPower_Details_groupBox.Text = ("Ⓜ衕⠟垞Ȕ崑쐜囜\x002b۲") + currItemID + ("搒2");
-			refreshSkillPowerDetail(values);
+			if (item2SkillPowerdic.TryGetValue(currItemID, out values))
+			{
+				refreshSkillPowerDetail(values);
+			}
 		}
 
 		private void refreshSkillPowerDetail(Dictionary<string, int> values)
