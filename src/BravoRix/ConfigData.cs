@@ -829,6 +829,8 @@ namespace BravoRix
                 result.Append(areaNameList[i]);
                 result.AppendLine("]");//加个换行
                 List<string> keyNameList = keyNameDic[areaName];
+                // Keys that the forms set through the indexer since the load are written too.
+                keyNameList.AddRange(dic[areaName].Keys.Where(k => !keyNameList.Contains(k)).ToList());
                 for (int j = 0; j < keyNameList.Count; j++)
                 {
                     string keyname = keyNameList[j];

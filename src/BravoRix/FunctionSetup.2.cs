@@ -15,6 +15,7 @@ namespace BravoRix
             Common_Set_ControlKV(ViewRangeCanMagicAttack, "Setup");
             Common_Set_ControlKV(MagicLockRange, "Setup");
             Common_Set_ControlKV(WarrAttackPower, "Setup");
+            Common_Set_ControlKV(numericUpDown4, "Setup");
             //战士 结束
 
             for (int i = 0;i< 强化技能威力倍数列表.Count;i++)
@@ -37,6 +38,7 @@ namespace BravoRix
             Common_Set_ControlKV(MotaeboMakePosionTime, "Setup");
             Common_Set_ControlKV(DisableSameLevelDoMotaebo, "Setup");
             Common_Set_ControlKV(Skill27HitWaitTime, "Setup");
+            Common_Set_ControlKV(checkBox7, "Setup");
             Common_Set_ControlKV(DedingMagicWaitTime, "Setup");
             Common_Set_ControlKV(DedingAllowPK, "Setup");
             Common_Set_ControlKV(DedingMagicAttackRange, "Setup");
@@ -119,6 +121,7 @@ namespace BravoRix
             Common_Set_ControlKV(Skill84SameLevelUnFrozen, "Setup");
             Common_Set_ControlKV(DamageMP, "Setup");
             Common_Set_ControlKV(FireDayPowerRate, "Setup");
+            Common_Set_ControlKV(checkBox6, "Setup");
 
             #region 道士
 
@@ -137,6 +140,9 @@ namespace BravoRix
             Common_Set_ControlKV(ClearOfflineAmyOunsulPoint, "Setup");
             Common_Set_ControlKV(AmyOunsulTimeRate, "Setup");
             Common_Set_ControlKV(AmyOunsulMaxTime, "Setup");
+            Common_Set_ControlKV(numericUpDown3, "Setup");
+            Common_Set_ControlKV(checkBox12, "Setup");
+            Common_Set_ControlKV(RecallDogzWaiteTime, "Setup");
 
             // Columns.Add returns the new DataColumn, so the caption is set in the same statement.
             // Adding a name that already exists in the table throws DuplicateNameException, so

@@ -354,11 +354,13 @@ namespace BravoRix
             if (!VerifyUIDataValid(out msg))
             {
                 System.Windows.Forms.MessageBox.Show(this, msg);
+                return;
             }
 
             if (!VerifyUIDataValid2(out msg))
             {
                 System.Windows.Forms.MessageBox.Show(this, msg);
+                return;
             }
 
             StringBuilder SetupAllDomainStrBuilder = new StringBuilder();
@@ -371,7 +373,7 @@ namespace BravoRix
                 //如果当前域字典存入到域列表
                 if (Setup.SetupDomainKeyListDic.ContainsKey(domain))
                 {
-                    SetupAllDomainStrBuilder.Append("[" + Setup.SetupDomainList[i] + "]");
+                    SetupAllDomainStrBuilder.Append("[" + Setup.SetupDomainList[i] + "]\r\n");
                     for (int j = 0;j < Setup.SetupDomainKeyListDic[domain].Count;j++)
                     {
                         string key = Setup.SetupDomainKeyListDic[domain][j];
@@ -778,23 +780,11 @@ namespace BravoRix
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void FunctionSetup_Load(object sender, EventArgs e)
         {   //设置界面初始化，按类别拆分的方法
-            InitNameViewColor();
-            
-            InitHP();
-            
-            InitMP();
-
-            InitMHP();
-
-            InitLuck();
-
-            InitOtherSet1(); 
-
-            InitBaoBao(); 
-
-            InitWuQiUpgrade(); 
-
-            InitSkill208();
+            // Each tab loads on its own, so a missing section or key in one leaves the others loading.
+            foreach (Action init in new Action[] { InitNameViewColor, InitHP, InitMP, InitMHP, InitLuck, InitOtherSet1, InitBaoBao, InitWuQiUpgrade, InitSkill208 })
+            {
+                try { init(); } catch (Exception err) { Console.WriteLine("自动绘制UI界面数据失败！ " + err.Message); }
+            }
         }
 
         //===================================================================================

@@ -400,7 +400,7 @@ namespace BravoRix
         {
             Dictionary<string, string> dictionary = ConfigData.dic[StringLookup.MessageTable.Decode(3190)];
             // These six keys have no fallback. A missing one throws KeyNotFoundException and stops
-            // the load before any of the seven inputs is set.
+            // this tab's load before any of the seven inputs is set.
             int value32 = int.Parse(dictionary[StringLookup.MessageTable.Decode(31376)]);
             int value31 = int.Parse(dictionary[StringLookup.MessageTable.Decode(31410)]);
             int value30 = int.Parse(dictionary[StringLookup.MessageTable.Decode(31448)]);
@@ -557,14 +557,12 @@ namespace BravoRix
         }
 
         /// <summary>
-        /// Writes inputs back under the keys InitSectionValues reads, listing a new key so that
-        /// ConfigData.save writes it.
+        /// Writes inputs back under the keys InitSectionValues reads.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SaveSectionValues(params Control[] controls)
         {
-            string section = StringLookup.MessageTable.Decode(3190);
-            Dictionary<string, string> dictionary = ConfigData.dic[section];
+            Dictionary<string, string> dictionary = ConfigData.dic[StringLookup.MessageTable.Decode(3190)];
             foreach (Control control in controls)
             {
                 if (control is NumericUpDown)
@@ -578,10 +576,6 @@ namespace BravoRix
                 else if (control is RadioButton)
                 {
                     dictionary[control.Name] = (control as RadioButton).Checked ? "1" : "0";
-                }
-                if (!ConfigData.keyNameDic[section].Contains(control.Name))
-                {
-                    ConfigData.keyNameDic[section].Add(control.Name);
                 }
             }
         }

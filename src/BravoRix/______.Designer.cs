@@ -53,6 +53,7 @@ namespace BravoRix
             this.默认等级属性_人物职业_武士_RadioBtn = new System.Windows.Forms.RadioButton();
             this.radioButton1 = new System.Windows.Forms.RadioButton();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.自定义等级属性_保存_Btn = new System.Windows.Forms.Button();
             this.自定义等级属性_等级_GroupBox = new System.Windows.Forms.GroupBox();
             this.自定义等级属性_等级_NumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.label8 = new System.Windows.Forms.Label();
@@ -525,6 +526,7 @@ namespace BravoRix
             // 
             // groupBox2
             // 
+            this.groupBox2.Controls.Add(this.自定义等级属性_保存_Btn);
             this.groupBox2.Controls.Add(this.自定义等级属性_等级_GroupBox);
             this.groupBox2.Controls.Add(this.自定义等级属性_职业_GroupBox);
             this.groupBox2.Controls.Add(this.自定义等级属性_每级属性_GroupBox);
@@ -536,6 +538,16 @@ namespace BravoRix
             this.groupBox2.TabIndex = 1;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "groupBox2";
+            // 
+            // 自定义等级属性_保存_Btn
+            // 
+            this.自定义等级属性_保存_Btn.Location = new System.Drawing.Point(351, 20);
+            this.自定义等级属性_保存_Btn.Name = "自定义等级属性_保存_Btn";
+            this.自定义等级属性_保存_Btn.Size = new System.Drawing.Size(75, 23);
+            this.自定义等级属性_保存_Btn.TabIndex = 5;
+            this.自定义等级属性_保存_Btn.Text = "保存";
+            this.自定义等级属性_保存_Btn.UseVisualStyleBackColor = true;
+            this.自定义等级属性_保存_Btn.Click += new System.EventHandler(this.自定义等级属性_保存_Btn_Click);
             // 
             // 自定义等级属性_等级_GroupBox
             // 
@@ -1007,6 +1019,7 @@ namespace BravoRix
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button 自定义等级属性_保存_Btn;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.NumericUpDown HumHAC;
