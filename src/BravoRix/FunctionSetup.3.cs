@@ -584,9 +584,9 @@ namespace BravoRix
                 dic[道士宠物表头键值前缀数组[e.ColumnIndex] + e.RowIndex] = 道士宠物_DataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() ;
             }
 
-            // Column 1 holds the name, which is also written to the Names section. There the
-            // indexer adds the key if it is absent, but that does not put it in the Names key
-            // list, and the save loop writes only listed keys.
+            // Column 1 holds the name, which is also written to the 道士技能设置 section that the
+            // grids read it from. There the indexer adds the key if it is absent, but that does
+            // not put it in the section's key list, and the save loop writes only listed keys.
             if(e.ColumnIndex == 1)
             {
                 dic = Setup.SetupDomainKeyDicDic[Setup.DefSetupDomainNameForTextBoxName];

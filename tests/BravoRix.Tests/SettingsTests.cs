@@ -22,9 +22,13 @@ namespace BravoRix.Tests
             typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F<Button>(form, button), new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Reads setup.cfg as the main window does at its start, then opens 运营常量.
+        /// </summary>
         private static FunctionSetup OpenFunctionSetup()
         {
             Engine.Start();
+            Setup.LoadFunctionSetupFromFile();
             FunctionSetup form = new FunctionSetup();
             form.Show();
             Application.DoEvents();
@@ -39,8 +43,6 @@ namespace BravoRix.Tests
         [Fact]
         public void SkillTabsPetGridsAndEnhancedSkillSaveToSetupCfgAndLoadAgain()
         {
-            Engine.Start();
-            Setup.LoadFunctionSetupFromFile();
             FunctionSetup form = OpenFunctionSetup();
             F<NumericUpDown>(form, "MagicAttackRage").Value = 7;
             F<CheckBox>(form, "ViewRangeCanMagicAttack").Checked = false;
@@ -56,7 +58,6 @@ namespace BravoRix.Tests
             Click(form, "functionSetup_SaveBtn");
             Assert.StartsWith("[Setup]\r\n", File.ReadAllText(SetupCfg));
 
-            Setup.LoadFunctionSetupFromFile();
             form = OpenFunctionSetup();
             Assert.Equal(7, F<NumericUpDown>(form, "MagicAttackRage").Value);
             Assert.False(F<CheckBox>(form, "ViewRangeCanMagicAttack").Checked);
@@ -77,14 +78,11 @@ namespace BravoRix.Tests
             Click(form, "functionSetup_SaveBtn");
             Assert.Equal(before, File.ReadAllText(SetupCfg));
             Assert.DoesNotContain(Engine.Messages, m => m.StartsWith("保存成功"));
-            Setup.LoadFunctionSetupFromFile();
         }
 
         [Fact]
         public void SkillDataTabsSaveKeyValueLinesThatLoadAgain()
         {
-            Engine.Start();
-            Setup.LoadFunctionSetupFromFile();
             FunctionSetup form = OpenFunctionSetup();
             F<NumericUpDown>(form, "Skill208CD").Value = 45;
             F<NumericUpDown>(form, "Skill7PowerRate").Value = 90;
@@ -191,6 +189,7 @@ namespace BravoRix.Tests
             Assert.True(F<RadioButton>(form, "radioButton2").Checked);
             Assert.True(F<RadioButton>(form, "radioButton3").Checked);
         }
+
         [Fact]
         public void ParsersRefuseAHeaderWithoutBracketALineWithoutEqualsAndASkillLineWithoutSeparator()
         {
