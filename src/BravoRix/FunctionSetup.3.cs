@@ -354,11 +354,13 @@ namespace BravoRix
             if (!VerifyUIDataValid(out msg))
             {
                 System.Windows.Forms.MessageBox.Show(this, msg);
+                return;
             }
 
             if (!VerifyUIDataValid2(out msg))
             {
                 System.Windows.Forms.MessageBox.Show(this, msg);
+                return;
             }
 
             StringBuilder SetupAllDomainStrBuilder = new StringBuilder();
@@ -371,7 +373,7 @@ namespace BravoRix
                 //如果当前域字典存入到域列表
                 if (Setup.SetupDomainKeyListDic.ContainsKey(domain))
                 {
-                    SetupAllDomainStrBuilder.Append("[" + Setup.SetupDomainList[i] + "]");
+                    SetupAllDomainStrBuilder.Append("[" + Setup.SetupDomainList[i] + "]\r\n");
                     for (int j = 0;j < Setup.SetupDomainKeyListDic[domain].Count;j++)
                     {
                         string key = Setup.SetupDomainKeyListDic[domain][j];
@@ -582,9 +584,9 @@ namespace BravoRix
                 dic[道士宠物表头键值前缀数组[e.ColumnIndex] + e.RowIndex] = 道士宠物_DataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() ;
             }
 
-            // Column 1 holds the name, which is also written to the Names section. There the
-            // indexer adds the key if it is absent, but that does not put it in the Names key
-            // list, and the save loop writes only listed keys.
+            // Column 1 holds the name, which is also written to the 道士技能设置 section that the
+            // grids read it from. There the indexer adds the key if it is absent, but that does
+            // not put it in the section's key list, and the save loop writes only listed keys.
             if(e.ColumnIndex == 1)
             {
                 dic = Setup.SetupDomainKeyDicDic[Setup.DefSetupDomainNameForTextBoxName];
@@ -778,23 +780,11 @@ namespace BravoRix
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void FunctionSetup_Load(object sender, EventArgs e)
         {   //设置界面初始化，按类别拆分的方法
-            InitNameViewColor();
-            
-            InitHP();
-            
-            InitMP();
-
-            InitMHP();
-
-            InitLuck();
-
-            InitOtherSet1(); 
-
-            InitBaoBao(); 
-
-            InitWuQiUpgrade(); 
-
-            InitSkill208();
+            // Each tab loads on its own, so a missing section or key in one leaves the others loading.
+            foreach (Action init in new Action[] { InitNameViewColor, InitHP, InitMP, InitMHP, InitLuck, InitOtherSet1, InitBaoBao, InitWuQiUpgrade, InitSkill208 })
+            {
+                try { init(); } catch (Exception err) { Console.WriteLine("自动绘制UI界面数据失败！ " + err.Message); }
+            }
         }
 
         //===================================================================================
