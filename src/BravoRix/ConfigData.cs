@@ -409,6 +409,7 @@ namespace BravoRix
             InitGEECustomItemNames();
             //初始化角色属性设定的显示界面文本
             InitCustomItemPropertyText();
+            InitKeytap();
         }
 
         public static bool checkConfig()
@@ -973,6 +974,16 @@ namespace BravoRix
             if (File.Exists(basePath + "Gene/系统/CustomItemTextEdit.txt"))
             {
                 customItemPropertyText = FileUtil.ReadAllLines(basePath + "Gene/系统/CustomItemTextEdit.txt");
+            }
+        }
+
+        //读取屏蔽字检测开关（CheckDirtyWords 写入 UIConfig/usekeytap.txt）
+        public static void InitKeytap()
+        {
+            string path = AppPath + "/UIConfig/usekeytap.txt";
+            if (File.Exists(path))
+            {
+                keytap = Int32.Parse(File.ReadAllText(path).Trim());
             }
         }
 

@@ -229,10 +229,10 @@ namespace BravoRix.Forms
 
             try
             {
-                // Directories are collected from the base path itself, not its parent as in the
-                // file passes. The list is fixed before any rename, so entries under a folder that
-                // has already been replaced fail the Exists check and are skipped.
-                string[] dirs = System.IO.Directory.GetDirectories(ConfigData.basePath, "*", SearchOption.AllDirectories);
+                // Directories are collected from the parent of the base path, as in the file passes.
+                // The list is fixed before any rename, so entries under a folder that has already
+                // been replaced fail the Exists check and are skipped.
+                string[] dirs = System.IO.Directory.GetDirectories(new DirectoryInfo(ConfigData.basePath).Parent.FullName, "*", SearchOption.AllDirectories);
                 
                 for (int i = 0; i < dirs.Length; i++)
                 {
@@ -330,7 +330,7 @@ namespace BravoRix.Forms
             ConfigData.keytap = tap;
             string scriptFilePath = ConfigData.AppPath + @"/UIConfig/usekeytap.txt";
             scriptFilePath = new System.IO.FileInfo(scriptFilePath).FullName;
-            
+            Directory.CreateDirectory(Path.GetDirectoryName(scriptFilePath));
             if (!File.Exists(scriptFilePath))
                 File.Create(scriptFilePath).Close();
 

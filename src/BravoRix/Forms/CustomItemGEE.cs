@@ -7,7 +7,8 @@ namespace BravoRix.Forms
 {
     /// <summary>
     /// Window for the sixty custom item attributes and the free-text code list. Each attribute row
-    /// has an on/off switch keyed "w_N" and a bound name keyed "CustomItemN".
+    /// has an on/off switch keyed "CustomItemPropertyCheckN" and a bound name keyed
+    /// "CustomItemPropertyBindNameN", the keys ConfigData.ReloadSetUp reads back.
     /// </summary>
     public class CustomItemGEE : Form
     {
@@ -59,14 +60,14 @@ namespace BravoRix.Forms
                 var text = array[num];
                 // These keys must match the ones used to read and save the values, or the settings
                 // will not round-trip.
-                customItemProperty.InitProperty("w_" + i,text,"CustomItem"+ i);
+                customItemProperty.InitProperty("CustomItemPropertyCheck" + i,text,"CustomItemPropertyBindName"+ i);
                 // Rows are 28 pixels apart, so the twentieth row of a column sits at y = 532.
                 customItemProperty.Location = new Point(num2, 28 * num3);
                 customItemProperty.Size = new Size(261, 32);
                 customItemProperty.TabIndex = num;
                 customItemProperty.Name = "CustomItemProperty" + i;
-                customItemProperty.setTextBoxText(ConfigData.getCustomItemPropertyBindNames("CustomItem" + i));
-                customItemProperty.setCheckBoxChecked(ConfigData.getCustomItemPropertyChecks("w_" + i));
+                customItemProperty.setTextBoxText(ConfigData.getCustomItemPropertyBindNames("CustomItemPropertyBindName" + i));
+                customItemProperty.setCheckBoxChecked(ConfigData.getCustomItemPropertyChecks("CustomItemPropertyCheck" + i));
                 tabControl1.TabPages[0].Controls.Add(customItemProperty);
                 num++;
                 num3++;

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace BravoRix.Forms
 {
     /// <summary>
-    /// One row of CustomItemGEE: a switch (checkBox, key "w_N"), the attribute's label and its
-    /// bound name (textBox, key "CustomItemN").
+    /// One row of CustomItemGEE: a switch (checkBox, key "CustomItemPropertyCheckN"), the
+    /// attribute's label and its bound name (textBox, key "CustomItemPropertyBindNameN").
     /// </summary>
     public class CustomItemProperty : UserControl
     {

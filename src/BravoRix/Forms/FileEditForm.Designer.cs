@@ -81,6 +81,7 @@ namespace BravoRix.Forms
             this.textBox1.TabIndex = 11;
             this.textBox1.Text = "输入文件名进行搜索";
             this.textBox1.TextChanged += new System.EventHandler(this.TextBox1_TextChanged);
+            this.textBox1.Enter += new System.EventHandler(this.TextBox1_Enter);
             // 
             // button1
             // 

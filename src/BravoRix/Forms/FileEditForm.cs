@@ -67,6 +67,7 @@ namespace BravoRix.Forms
             // Fills ConfigData.allFileCache off the UI thread. addTriggerTreeView reads that cache
             // by path, so the quick trigger list needs it to be filled first.
             Thread loadFile = new Thread(new ThreadStart(loadAllFile));
+            loadFile.IsBackground = true;
             loadFile.Start();
 
         }
@@ -97,7 +98,7 @@ namespace BravoRix.Forms
                 fileCache.setLines(lines);
                 fileCache.setPath(path1);
                 fileCache.setContentStr(ss);
-                String[] pathStr = path1.Split('\\');
+                String[] pathStr = path1.Split('\\', '/');
                 fileCache.setFileName(pathStr[pathStr.Length - 1]);
                 fileCache.isClearTrigger = true;
                 fileCache.loadTriggerName();
@@ -198,8 +199,7 @@ namespace BravoRix.Forms
             TextArea.Lexer = ScintillaNET.Lexer.Container;
             TextArea.StyleNeeded += scintilla_StyleNeeded;
             // The keyword strings are filled by BuildAutocompleteMenu, which addTablControls calls
-            // after initOpenFile, so each new lexer only sees keywords appended while building the
-            // menus of earlier tabs.
+            // before initOpenFile.
             cSharpLexer = new CSharpLexer(keywordsStr.ToString().ToLower(),keywordsStr1.ToString().ToLower());
         }
 
@@ -333,18 +333,18 @@ namespace BravoRix.Forms
             if (!first)
             {
                 first = true;
-                String[] dir = dirname.Split('\\');
-                // Keeps the name of the root's parent folder, which is the second-to-last path
-                // segment.
+                String[] dir = dirname.Split('\\', '/');
+                // Keeps the name of the root folder, which is the second-to-last path segment
+                // (basePath ends with a separator).
                 rootPath = dir[dir.Length - 2];
                 // The root label starts at the first occurrence of rootName in the full path, so
-                // any parent folders before "src" are hidden.
+                // any parent folders before "src" are hidden; without "src" it is the root's name.
                 index = dirname.IndexOf(rootName);
-                text = dirname.Substring(index);
+                text = index < 0 ? rootPath : dirname.Substring(index);
             }
             else
             {
-                String[] dir = dirname.Split('\\');
+                String[] dir = dirname.Split('\\', '/');
                 // Every node below the root shows only its last path segment, while Name keeps the
                 // full path.
                 text = dir[dir.Length - 1];
@@ -367,7 +367,7 @@ namespace BravoRix.Forms
                 // Only .tjp and .cs files appear in the tree; every other file is skipped.
                 if (System.IO.Path.GetExtension(EveryfileInfo) == ".tjp" || System.IO.Path.GetExtension(EveryfileInfo) == ".cs")
                 {
-                    String[] filesplit = EveryfileInfo.Split('\\');
+                    String[] filesplit = EveryfileInfo.Split('\\', '/');
                     TreeNode treeInfo = new TreeNode(filesplit[filesplit.Length - 1]);
                     treeInfo.Name = EveryfileInfo;
                     tn.Nodes.Add(treeInfo);
@@ -431,11 +431,12 @@ namespace BravoRix.Forms
                 tablPage.TabIndex = AllOpenFile.Count();
                 tablPage.Text = text;
                 tablPage.UseVisualStyleBackColor = true;
-                scintilla = initOpenFile(fileName);
-                tablPage.Controls.Add(scintilla);
-                
                 AutocompleteMenu menu = new AutocompleteMenu();
                 BuildAutocompleteMenu(menu);  
+                scintilla = initOpenFile(fileName);
+                tablPage.Controls.Add(scintilla);
+                scintilla.HotspotReleaseClick += TextArea_HotspotReleaseClick;
+                
                 menu.TargetControlWrapper = new ScintillaWrapper(scintilla);
                 tabControl1.Controls.Add(tablPage);
                 tabControl1.SelectedTab = tablPage;
@@ -448,7 +449,6 @@ namespace BravoRix.Forms
             scintilla.Text = flieInfo;
             // Clearing the undo history means the load itself cannot be undone.
             scintilla.EmptyUndoBuffer();
-            scintilla.HotspotReleaseClick += TextArea_HotspotReleaseClick;
             string enterPos = lineNu;
             // lineNu is a 1-based line number passed as a string; it is converted to a 0-based
             // line index here.
@@ -518,9 +518,8 @@ namespace BravoRix.Forms
             // adds it.
             Scintilla scintilla = (Scintilla)tablPage.Controls[0];
             string codeText = scintilla.Text;
-            // Saves to fileName, which is the file last opened or the tab last clicked, not
-            // necessarily the path of the tab that is selected.
-            FileUtil.WriteText2File(fileName, codeText);
+            // Saves to the selected tab's own file: its Name is the file's path.
+            FileUtil.WriteText2File(tablPage.Name, codeText);
         }
         private void BuildAutocompleteMenu(AutocompleteMenu autocompleteMenu1)
         {
@@ -1129,7 +1128,6 @@ namespace BravoRix.Forms
                     Point p4 = new Point(tabBounds.X + tabBounds.Width - 3, tabBounds.Y + 3);
                     e.Graphics.DrawLine(pen, p3, p4);
                 }
-                e.Graphics.Dispose();
             }
             catch (Exception ee)
             {
@@ -1191,7 +1189,7 @@ namespace BravoRix.Forms
                         selectPage = tablPage;
                     }
 
-                    // Switching tabs retargets fileName, which FileSave and the trigger list use.
+                    // Switching tabs retargets fileName.
                     fileName = tablPage.Name;
 
                     selectTreeNode(tablPage);
@@ -1445,7 +1443,7 @@ namespace BravoRix.Forms
 
             // The panel is placed inside the editor control, so it is positioned relative to the
             // editor and not the form.
-            panel2.Location = new System.Drawing.Point(height - panel2.Height / 2, width - panel2.Width / 2);
+            panel2.Location = new System.Drawing.Point(width - panel2.Width / 2, height - panel2.Height / 2);
             panel2.Name = "panel2";
             panel2.Size = new System.Drawing.Size(472, 257);
             panel2.TabIndex = 0;
@@ -1507,8 +1505,8 @@ namespace BravoRix.Forms
                 //清除激活样式--当前激活行
                 Line line = scintilla.Lines[currLineNu];
                 line.MarkerDelete(3);
-                // Tag holds the trigger's 0-based line index, copied from FileCache.
-                int lineNu = (int)node.Tag;
+                // Tag holds the trigger's 1-based line number, copied from FileCache.
+                int lineNu = (int)node.Tag - 1;
 
                 //跳转
                 int enterPos = scintilla.Lines[lineNu].Position;
@@ -1556,9 +1554,9 @@ namespace BravoRix.Forms
         //显示treeView
         private void addTriggerTreeView(TreeView treeView1,String findStr)
         {
-            // Reads the trigger list cached for the current file path. New nodes are built on each
-            // call, so filtering never changes the cached nodes.
-            FileCache fileCache = ConfigData.allFileCache[fileName];
+            // Reads the trigger list cached for the selected tab's file path. New nodes are built on
+            // each call, so filtering never changes the cached nodes.
+            FileCache fileCache = ConfigData.allFileCache[tabControl1.SelectedTab.Name];
             if (fileCache != null)
             {
                 List<TreeNode> newTriggerNodeList=new List<TreeNode>();

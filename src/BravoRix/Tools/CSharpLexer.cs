@@ -94,7 +94,8 @@ namespace BravoRix.Tools
                         }
                         break;
                     case 1:
-                        if (char.IsLetterOrDigit(ch) || SpecialChar.Contains(ch))
+                        // A word also takes a ";eval" or ";#eval" tail, which styles 6 and 8 need.
+                        if (char.IsLetterOrDigit(ch) || SpecialChar.Contains(ch) || (ch == ';' && Regex.IsMatch(scintilla.GetTextRange(startPos, System.Math.Min(6, endPos - startPos)), "^;#?eval")))
                         {
                             ++length;
                         }
@@ -113,9 +114,8 @@ namespace BravoRix.Tools
                             {
                                 style = 10;
                             }
-                            // Every part of this pattern is optional, so it matches any string,
-                            // including empty, and each word gets at least style 5.
-                            if (Regex.IsMatch(keyword,"([+|-]?(\\d*\\.?\\d*))")) {
+                            // A word made only of digits and one dot, such as ".5", gets style 5.
+                            if (Regex.IsMatch(keyword,"^([+|-]?(\\d*\\.?\\d*))$")) {
                                 style = 5;
                             }
                             if (Regex.IsMatch(keyword, @"[\w-]+(\@(?!#)(\w|-)+)+;eval"))

@@ -9,6 +9,9 @@ namespace BravoRix.Tools
     // Create a new FileSystemWatcher and set its properties.
     class Watcher
     {
+        // Keeps the watcher alive after Run returns.
+        private static FileSystemWatcher watcher;
+
         [System.Runtime.CompilerServices.MethodImpl(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
@@ -29,7 +32,7 @@ namespace BravoRix.Tools
                 return;
             }
 
-            FileSystemWatcher watcher = new FileSystemWatcher();
+            watcher = new FileSystemWatcher();
             watcher.Path = path;
 
             /* Watch for changes in LastAccess and LastWrite times, and
@@ -55,9 +58,10 @@ namespace BravoRix.Tools
 
             // Wait for the user to quit the program.
             Console.WriteLine("监听已启动，请按'q'键退出");
-            // Blocks the calling thread until 'q' is read, which keeps the method, and its
-            // watcher, alive.
-            while (Console.Read() != 'q')
+            // Blocks the calling thread until 'q' is read, or returns at once when there is no
+            // console input (-1); the static field keeps the watcher alive.
+            int key;
+            while ((key = Console.Read()) != 'q' && key != -1)
             {
 
             }
@@ -137,9 +141,8 @@ namespace BravoRix.Tools
             fc.setLines(lines);
             fc.setPath(path);
             fc.setContentStr(contentStr);
-            // The file name is the text after the last backslash, e.g. "C:\a\b.txt" gives "b.txt".
-            // Forward slashes are not split on.
-            string[] pathSplits = path.Split('\\');
+            // The file name is the text after the last separator, e.g. "C:\a\b.txt" gives "b.txt".
+            string[] pathSplits = path.Split('\\', '/');
             fc.setFileName(pathSplits[pathSplits.Length - 1]);
             fc.isClearTrigger = true;
             fc.loadTriggerName();

@@ -58,10 +58,10 @@ namespace BravoRix.Forms.ZaldaliaConfig
                     keylist = TjconfigDomainKeyListDic[cut_domain];
                     domainDic = TeconfigDomainKeyDicDic[cut_domain];
                     string[] key18nValue = temp.Split('=');
-                    if(cut_domain.Equals("#")){
-                        // In the "#" section keys and values are both lowered, so "Key=Value" is
-                        // stored as "key" -> "value".
-                        key18nValue = temp.ToLower().Split('=');
+                    if(cut_domain.Equals(Tools.Constants.TeconfigDomainKey.tjconfig.ToString())){
+                        // In the "tjconfig" section keys are lowered, so "Key=Value" is stored as
+                        // "key" -> "Value".
+                        key18nValue[0] = key18nValue[0].ToLower();
                     }
                     // A line without "=" keeps the whole text as key with an empty value; with
                     // several "=" only the first two parts are kept, e.g. "a=b=c" gives "a" ->
@@ -70,9 +70,9 @@ namespace BravoRix.Forms.ZaldaliaConfig
                     {
                         key18nValue = new String[] { key18nValue[0], "" };
                     }
-                    // Outside "#", and for "//" comments, the trimmed line itself is the key so it
-                    // is written back unchanged; duplicate lines are kept only once.
-                    if(!cut_domain.Equals("#")||temp.StartsWith("//")){
+                    // Outside "tjconfig", and for "//" comments, the trimmed line itself is the key so
+                    // it is written back unchanged; duplicate lines are kept only once.
+                    if(!cut_domain.Equals(Tools.Constants.TeconfigDomainKey.tjconfig.ToString())||temp.StartsWith("//")){
                         key18nValue = new String[] { temp, "" };
                     }
                      if (!keylist.Contains(key18nValue[0]))

@@ -131,9 +131,8 @@ namespace BravoRix.Forms.ZaldaliaConfig
 
 
         /// <summary>
-        /// Rebuilds the whole file from the in-memory data in section order. Only sections whose
-        /// name matches the "#" case are written as key=value; every other section is written back
-        /// as its raw lines.
+        /// Rebuilds the whole file from the in-memory data in section order. Only the "tjconfig"
+        /// section is written as key=value; every other section is written back as its raw lines.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
@@ -145,7 +144,7 @@ namespace BravoRix.Forms.ZaldaliaConfig
 
                 switch (key_domain)
                 {
-                    case "#":
+                    case nameof(TeconfigDomainKey.tjconfig):
                         if (TjconfigDomainKeyListDic.ContainsKey(key_domain))
                         {
                             a.Append("[").Append(TjconfigDomainList[i]).Append("]\r\n");
