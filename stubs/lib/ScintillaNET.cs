@@ -3,7 +3,9 @@
 // selection, per-character styles, style and margin settings, per-line markers) with the members
 // this program calls. StyleNeeded is raised when the text changes (container lexer),
 // HotspotReleaseClick on a click over text in a hotspot style, MarginClick on a click in the
-// margin band (the left strip as wide as the margins together; no margin is painted).
+// margin band: the strip as wide as the margins together left of the text box, in its parent,
+// where line numbers and the markers each margin's mask shows are painted. Text colours are kept
+// as styles but not painted.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -43,13 +45,12 @@ namespace ScintillaNET
             ScrollBars = ScrollBars.Both;
             Lines = new LineCollection(this);
             Styles = new StyleCollection();
-            Margins = new MarginCollection();
             Markers = new MarkerCollection();
         }
 
         public new LineCollection Lines { get; private set; }
         public StyleCollection Styles { get; private set; }
-        public MarginCollection Margins { get; private set; }
+        public MarginCollection Margins { get; private set; } = new MarginCollection();
         public MarkerCollection Markers { get; private set; }
         public WrapMode WrapMode { get; set; }
         public IndentView IndentationGuides { get; set; }
@@ -230,6 +231,7 @@ namespace ScintillaNET
             int lineCount = Lines.Count;
             if (markers.Count > lineCount) markers.RemoveRange(lineCount, markers.Count - lineCount);
             base.OnTextChanged(e);
+            if (Parent != null) Parent.Invalidate();
             if (Lexer == Lexer.Container && endStyled < text.Length && StyleNeeded != null)
             {
                 StyleNeeded(this, new StyleNeededEventArgs(text.Length));
@@ -239,7 +241,8 @@ namespace ScintillaNET
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            if (e.Button != MouseButtons.Left || text.Length == 0 || e.X < Margins.TotalWidth) return;
+            if (Parent != null) Parent.Invalidate();
+            if (e.Button != MouseButtons.Left || text.Length == 0) return;
             int position = GetCharIndexFromPosition(e.Location);
             if (HotspotReleaseClick != null && Styles.IsHotspot(GetStyleAt(position)))
             {
@@ -247,15 +250,53 @@ namespace ScintillaNET
             }
         }
 
-        protected override void OnMouseDown(MouseEventArgs e)
+        // The text box lies right of the margin band.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            base.OnMouseDown(e);
-            int margin = Margins.At(e.X);
-            if (margin >= 0 && Margins[margin].Sensitive && MarginClick != null)
+            base.SetBoundsCore(x + Margins.TotalWidth, y, Math.Max(0, width - Margins.TotalWidth), height, specified);
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent == null) return;
+            Parent.MouseDown += parent_MouseDown;
+            Parent.Paint += parent_Paint;
+        }
+
+        private void parent_MouseDown(object sender, MouseEventArgs e)
+        {
+            int margin = Margins.At(e.X - Left + Margins.TotalWidth);
+            if (Parent != sender || e.X >= Left || e.Y < Top || e.Y >= Bottom || margin < 0 || !Margins[margin].Sensitive) return;
+            int line = LineFromPosition(GetCharIndexFromPosition(new Point(1, e.Y - Top)));
+            if (MarginClick != null) MarginClick(this, new MarginClickEventArgs(ModifierKeys, Lines[line].Position, margin));
+            Parent.Invalidate();
+        }
+
+        // Paints each visible line's number and the markers that the margins' masks show.
+        private void parent_Paint(object sender, PaintEventArgs e)
+        {
+            if (Parent != sender) return;
+            int left = Left - Margins.TotalWidth;
+            for (int line = LineFromPosition(GetCharIndexFromPosition(new Point(1, 1))); line < LineCount; line++)
             {
-                int line = LineFromPosition(GetCharIndexFromPosition(new Point(Margins.TotalWidth, e.Y)));
-                MarginClick(this, new MarginClickEventArgs(ModifierKeys, Lines[line].Position, margin));
+                int y = Top + GetPositionFromCharIndex(Lines[line].Position).Y;
+                if (y > Bottom) break;
+                int x = left;
+                foreach (int index in Margins.Indexes)
+                {
+                    Margin margin = Margins[index];
+                    if (margin.Type == MarginType.Number) e.Graphics.DrawString((line + 1).ToString(), Font, Brushes.Gray, x, y);
+                    if ((MarkerGet(line) & margin.Mask) != 0) e.Graphics.FillEllipse(Brushes.SteelBlue, x + 2, y + 2, Math.Min(margin.Width, Font.Height) - 4, Font.Height - 4);
+                    x += margin.Width;
+                }
             }
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            base.OnKeyUp(e);
+            if (Parent != null) Parent.Invalidate();
         }
     }
 
@@ -424,13 +465,22 @@ namespace ScintillaNET
             }
         }
 
+        internal List<int> Indexes
+        {
+            get
+            {
+                List<int> keys = new List<int>(margins.Keys);
+                keys.Sort();
+                return keys;
+            }
+        }
+
         // Margins lie left to right by index; returns the one under x, or -1.
         internal int At(int x)
         {
+            if (x < 0) return -1;
             int left = 0;
-            List<int> keys = new List<int>(margins.Keys);
-            keys.Sort();
-            foreach (int index in keys)
+            foreach (int index in Indexes)
             {
                 left += margins[index].Width;
                 if (x < left) return index;

@@ -37,6 +37,28 @@ namespace BravoRix.Tests
             Application.DoEvents();
         }
 
+        private static System.Threading.Timer closer;
+
+        // Other tests point ConfigData.basePath elsewhere: back to the engine copy, as init sets it.
+        // Engine closes message boxes on the thread that first started it, and a later test may
+        // run on another thread: message boxes are also closed on their own thread.
+        private static void Start()
+        {
+            Engine.Start();
+            ConfigData.basePath = Engine.BasePath.Replace('/', '\\');
+            closer = closer ?? new System.Threading.Timer(delegate
+            {
+                try
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated).ToList())
+                        box.BeginInvoke(new Action(Engine.CloseDialogs));
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }, null, 200, 200);
+        }
+
         private static string Script(string name)
         {
             return Directory.GetFiles(Engine.BasePath, name, SearchOption.AllDirectories)[0];
@@ -54,7 +76,7 @@ namespace BravoRix.Tests
 
         private static FileEditForm OpenEditor()
         {
-            Engine.Start();
+            Start();
             Console.SetIn(new StringReader(""));
             FileEditForm form = new FileEditForm(ConfigData.keyWord, ConfigData.ColorConfigData, ConfigData.keyWordInstructed);
             form.Show();
@@ -135,6 +157,13 @@ namespace BravoRix.Tests
             Call(replace, "button1_Click", null, EventArgs.Empty);
             Assert.Empty(Field<TreeView>(info, "treeView1").Nodes);
             Assert.True(Engine.Messages.Count > shown);
+            // Replace in the file selected in the tree.
+            TreeView tree = Field<TreeView>(form, "treeView1");
+            tree.SelectedNode = Node(tree.Nodes, "新手传送.tjp");
+            Field<TextBox>(replace, "textBox1").Text = "RANDOM 2";
+            Field<TextBox>(replace, "textBox2").Text = "RANDOM 3";
+            Call(form, "replaceFileq");
+            Assert.Contains("RANDOM 3\r\n", File.ReadAllText(hit.Name));
             replace.Close();
 
             // Trigger list (Ctrl+O), filtered; a double click goes to the trigger's own line.
@@ -181,7 +210,7 @@ namespace BravoRix.Tests
         [Fact]
         public void WatcherReturnsWhenThereIsNoConsoleInput()
         {
-            Engine.Start();
+            Start();
             Console.SetIn(new StringReader(""));
             Thread watcher = new Thread(() => Watcher.Run(""));
             watcher.Start();
@@ -200,7 +229,7 @@ namespace BravoRix.Tests
         [Fact]
         public void StringSearchAndCommandCheckListFileAndLine()
         {
-            Engine.Start();
+            Start();
             strSearch search = new strSearch(ConfigData.basePath);
             Field<TextBox>(search, "textBox1").Text = "金创药";
             Call(search, "button1_Click", null, EventArgs.Empty);
@@ -217,7 +246,7 @@ namespace BravoRix.Tests
         [Fact]
         public void DirtyWordsReplaceOnlyInScriptsAndRenameFilesAndFoldersAndKeytapIsReadBack()
         {
-            Engine.Start();
+            Start();
             string resource = Path.GetDirectoryName(Path.GetDirectoryName(Engine.BasePath));
             Directory.CreateDirectory(Path.Combine(resource, "client_android/脏字甲目录"));
             File.WriteAllText(Path.Combine(resource, "client_android/脏字甲目录/a.js"), "脏字甲 脏字乙");
@@ -247,7 +276,7 @@ namespace BravoRix.Tests
         public void ZaldaliaConfigShowsEditsFindsAndSavesTheTjconfigValues()
         {
             // ZaldaliaConfigData takes its path from basePath when first touched: after the start.
-            Engine.Start();
+            Start();
             zaldaliaConfig();
         }
 
@@ -278,7 +307,7 @@ namespace BravoRix.Tests
         [Fact]
         public void CustomItemSettingsSaveAndLoadAgainAfterARestart()
         {
-            Engine.Start();
+            Start();
             CustomItemGEE form = new CustomItemGEE();
             form.Show();
             List<CustomItemProperty> rows = Field<TabControl>(form, "tabControl1").TabPages[0].Controls.OfType<CustomItemProperty>().ToList();
