@@ -37,26 +37,11 @@ namespace BravoRix.Tests
             Application.DoEvents();
         }
 
-        private static System.Threading.Timer closer;
-
         // Other tests point ConfigData.basePath elsewhere: back to the engine copy, as init sets it.
-        // Engine closes message boxes on the thread that first started it, and a later test may
-        // run on another thread: message boxes are also closed on their own thread.
         private static void Start()
         {
             Engine.Start();
             ConfigData.basePath = Engine.BasePath.Replace('/', '\\');
-            closer = closer ?? new System.Threading.Timer(delegate
-            {
-                try
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated).ToList())
-                        box.BeginInvoke(new Action(Engine.CloseDialogs));
-                }
-                catch (InvalidOperationException)
-                {
-                }
-            }, null, 200, 200);
         }
 
         private static string Script(string name)

@@ -17,6 +17,7 @@ namespace BravoRix.Tests
         public static readonly string BasePath = Path.Combine(WorkDir, "engine/Engine/Resource/server_data/");
         public static readonly List<string> Messages = new List<string>();
         private static bool started;
+        private static System.Threading.Timer closer;
 
         public static void Start()
         {
@@ -34,10 +35,23 @@ namespace BravoRix.Tests
             File.WriteAllText(Path.Combine(WorkDir, "config.ini"), "BasePath=" + BasePath + "\n" +
                 File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.ini")).Replace("BasePath=", "OldBasePath="));
             Environment.CurrentDirectory = WorkDir;
-            Timer closer = new Timer();
-            closer.Interval = 50;
-            closer.Tick += delegate { CloseDialogs(); };
-            closer.Start();
+            // Each message box is closed on its own thread, whichever test thread showed it.
+            closer = new System.Threading.Timer(delegate
+            {
+                try
+                {
+                    foreach (Form box in new List<Form>(GetOpenForms()))
+                    {
+                        if (box.GetType().Name == "MessageBoxForm" && box.IsHandleCreated)
+                        {
+                            box.BeginInvoke(new Action(CloseDialogs));
+                        }
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }, null, 100, 100);
             ConfigData.init();
         }
 
