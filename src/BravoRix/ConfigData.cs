@@ -762,6 +762,9 @@ namespace BravoRix
                 // "fileNames" holds the relative names in the same order getAllFilePath returned
                 // them.
                 ConfigData.reload.Add("fileNames", files.ToArray());
+                // "userdf" holds the same files relative to basePath, each starting with a
+                // separator: the reload sends basePath + name as "/server_data" + name.
+                ConfigData.reload.Add("userdf", paths.ConvertAll(p => p.Substring(ConfigData.basePath.Length - 1)).ToArray());
             }
             catch (Exception e)
             {

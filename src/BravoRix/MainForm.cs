@@ -295,7 +295,7 @@ namespace BravoRix
 
         /// <summary>
         /// A code of 0 is success. Otherwise the string field carries the failure reason, shown in
-        /// the upload form and the log. uploadSource must be open when this reply arrives.
+        /// the upload form (when it was opened) and the log.
         /// </summary>
         public bool uploadSourceCallback(UASegment seg)
         {
@@ -306,16 +306,16 @@ namespace BravoRix
             if (code == 0 )
             {
                 msg = DateTimeUtils.getToday("yyyy-MM-dd HH:mm:ss") + "]" + LanguageUtil.getConfigStr("uploadResOk");
-                uploadSource.setLabelInfo(LanguageUtil.getConfigStr("uploadingRes"));
-                uploadSource.upLoadSuss(2);
+                uploadSource?.setLabelInfo(LanguageUtil.getConfigStr("uploadingRes"));
+                uploadSource?.upLoadSuss(2);
             }
             else
             {
     
                 msg = DateTimeUtils.getToday("yyyy-MM-dd HH:mm:ss") + "]" + LanguageUtil.getConfigStr("uploadingError");
                 msg += LanguageUtil.getConfigStr("ReasonforErorr") + mdd5;
-                uploadSource.setLabelInfo(msg);
-                uploadSource.upLoadSuss(0);
+                uploadSource?.setLabelInfo(msg);
+                uploadSource?.upLoadSuss(0);
             }
             
             Action p = () => { this.rtextBox1.AppendText(msg); };
@@ -737,12 +737,12 @@ namespace BravoRix
             }
             //原文件该删除的要删除掉
             List<string> deltedList = new List<string>();
-            // Any map key that does not appear in the patch array passed in is reported for
-            // deletion and dropped from the map.
+            // Any map key whose node path ("/" + key) does not appear in the patch array passed in
+            // is reported for deletion and dropped from the map.
             foreach (string key in this.serverFileMd5.Keys)
             {
 
-                if (!System.Linq.Enumerable.Contains(patch, key))
+                if (!System.Linq.Enumerable.Contains(patch, "/" + key))
                 {
                     deltedList.Add(key);
                 }
@@ -927,20 +927,20 @@ namespace BravoRix
             string galaxyPath = ConfigData.basePath.Substring(0, ConfigData.basePath.Length - "/server_data".Length);
             string resourcesPath = galaxyPath + "/client_android/res";
             string mapPath = galaxyPath + "/client_android/res/map";
-            string uiPath = galaxyPath + "/client_android/res/map";
+            string uiPath = galaxyPath + "/client_android/res/ui";
             if (!File.Exists(noitemFile))
             {
                 ConfigData.checkFileRet += noitemFile + LanguageUtil.getConfigStr("isNotFound");
             }
-            if (!File.Exists(resourcesPath))
+            if (!Directory.Exists(resourcesPath))
             {
                 ConfigData.checkFileRet += resourcesPath + LanguageUtil.getConfigStr("isNotFound");
             }
-            if (!File.Exists(mapPath))
+            if (!Directory.Exists(mapPath))
             {
                 ConfigData.checkFileRet += mapPath + LanguageUtil.getConfigStr("isNotFound");
             }
-            if (!File.Exists(uiPath))
+            if (!Directory.Exists(uiPath))
             {
                 ConfigData.checkFileRet += uiPath + LanguageUtil.getConfigStr("isNotFound");
             }
@@ -1002,7 +1002,7 @@ namespace BravoRix
                 {
                     string str = fileList[i];
                     str = str.Replace("\"", string.Empty);//去掉一此版本中文件夹目录是带"名称"来区分版本的情况
-                    fileList1.Add(ConfigData.basePath + str);
+                    fileList1.Add(ConfigData.basePath.TrimEnd('\\') + str);
                     patch.Add("/server_data" + str);
                 }
                 string noServerPath = ConfigData.basePath.Substring(0, ConfigData.basePath.Length - "/server_data".Length);
@@ -1745,7 +1745,7 @@ namespace BravoRix
                         if (!lastConnected)
                         {
                             output("与节点服务器的连接已断开");
-                            currentServerLabel.Text = "未连接";
+                            currentServerLabel.Invoke((Action)(() => currentServerLabel.Text = "未连接"));
                         }
                     }
                 }

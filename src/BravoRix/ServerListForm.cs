@@ -109,12 +109,12 @@ namespace BravoRix
                     string[] pls = pl.Split('_');
                     string channeled = pls[0];
                     string channelName = pls[1];
-                    addItem(channelName);
                     // A name seen twice is still added to the list box again, but the dictionary
-                    // keeps the first id.
+                    // keeps the first id. The id is known before the add selects the first entry.
                     if (!serverChannelDic.ContainsKey(channelName)) {
                         serverChannelDic.Add(channelName, channeled);
                     }
+                    addItem(channelName);
                 }
             }
             return true;

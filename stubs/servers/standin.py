@@ -30,6 +30,7 @@ files = {}       # gv -> {node path: bytes}, what the node holds
 uploads = {}     # owner -> {file name: bytes}
 managers = {}    # "gv-serverId" -> [role names]
 running = {}     # (gv, serverId) -> start time
+signed_in = {}   # account -> the server entry of its last sign-in
 balances = {}    # account -> int
 
 
@@ -131,19 +132,22 @@ def md5(data):
     return hashlib.md5(data).hexdigest()
 
 
+def norm(path):  # a node path as held: "/" separators, none leading or doubled
+    return "/".join(part for part in path.replace("\\", "/").split("/") if part)
+
+
 # ---- TCP requests: each handler returns a list of (code, Writer) ----
 def on_file_md5(r):  # 21041 pullFileMd5Req
     gv = r.str()
     with lock:
         held = dict(files.get(gv, {}))
-    listing = held.get("/data/patch/%s_list.txt" % gv, b"").decode("utf-8", "replace")
+    listing = held.get(norm("/data/patch/%s_list.txt" % gv), b"").decode("utf-8", "replace")
     # Name each file the way the program's own listing names it (path from "server_data" on).
     names = {}
     for line in listing.splitlines():
         key = line.split("=", 1)[0]
-        names[key.replace("\\", "/").lstrip("/")] = key
-    lines = [names.get(p.lstrip("/"), p.lstrip("/")) + "=" + md5(b)
-             for p, b in sorted(held.items()) if not p.startswith("/data/patch/")]
+        names[norm(key)] = key
+    lines = [names.get(p, p) + "=" + md5(b) for p, b in sorted(held.items()) if not p.startswith("data/patch/")]
     return [(21042, Writer().strings(lines))]
 
 
@@ -155,8 +159,8 @@ def on_reload(r):  # 31001 dataReloadReqNew, three forms (MainForm send, send2, 
         with lock:
             held = files.setdefault(gv, {})
             for p in dele:
-                held.pop(p, None)
-            missing = [p for p in up if p not in held]
+                held.pop(norm(p), None)
+            missing = [p for p in up if norm(p) not in held]
         log("reload %s|%s: %d files live, %d deleted, %d missing" % (gv, sid, len(up), len(dele), len(missing)))
         return [(21040, Writer())]
     paths, lengths, zipped = r.strings(), r.ints(), r.bytes()
@@ -179,10 +183,10 @@ def on_reload(r):  # 31001 dataReloadReqNew, three forms (MainForm send, send2, 
         if full:
             held.clear()
         for p in deleted:
-            held.pop(p, None)
+            held.pop(norm(p), None)
         pos = 0
         for p, n in zip(paths, lengths):
-            held[p] = content[pos:pos + n]
+            held[norm(p)] = content[pos:pos + n]
             pos += n
         count = len(held)
     log("reload %s|%s from %s (%s, %s): %d received, %d deleted, %d held"
@@ -198,10 +202,18 @@ def on_pull_scripts(r):  # 21038 pullScriptsReq
     return [(21039, Writer())]
 
 
+def own_server(r):  # an empty request names the server its connection's account signed in to
+    server = signed_in.get(r.conn.get("account"))
+    return (str(server["serverid"]),) * 2 if server else None
+
+
 def on_start(r):  # 21003 GmStartServerReq; ServerListForm sends it empty
     if not r.left():
-        return [(21004, Writer().str(stamp() + " no game version or server id given, nothing started").int(1))]
-    gv, sid, db_ip, db_port, url, title = r.str(), r.str(), r.str(), r.str(), r.str(), r.str()
+        if not own_server(r):
+            return [(21004, Writer().str(stamp() + " no server signed in on this connection, nothing started").int(1))]
+        (gv, sid), db_ip, db_port, url, title = own_server(r), HOST, "3306", "", "ServerListForm"
+    else:
+        gv, sid, db_ip, db_port, url, title = r.str(), r.str(), r.str(), r.str(), r.str(), r.str()
     with lock:
         held = files.get(gv, {})
         n, size = len(held), sum(len(b) for b in held.values())
@@ -219,9 +231,9 @@ def on_start(r):  # 21003 GmStartServerReq; ServerListForm sends it empty
 
 
 def on_stop(r):  # 21005 GmStopServerReq; ServerListForm sends it empty
-    if not r.left():
-        return [(21006, Writer().str(stamp() + " no game version or server id given, nothing stopped"))]
-    gv, sid = r.str(), r.str()
+    if not r.left() and not own_server(r):
+        return [(21006, Writer().str(stamp() + " no server signed in on this connection, nothing stopped"))]
+    gv, sid = own_server(r) if not r.left() else (r.str(), r.str())
     with lock:
         was = running.pop((gv, sid), None)
     text = "stopped after %d s" % (time.time() - was) if was else "was not running"
@@ -279,8 +291,8 @@ def on_recharge(r):  # 21021 GmRechargeReq {str gv; str serverId; str dbIp; str 
     return [(21022, Writer().str("%s %s recharged %d, balance %d" % (stamp(), account, value, total)))]
 
 
-def on_channels(r):  # 21007 GmGetAllChannelReq
-    r.str()
+def on_channels(r):  # 21007 GmGetAllChannelReq {str account}
+    r.conn["account"] = r.str()
     return [(21008, Writer().str("".join("%d_%s;" % p for p in PLATFORMS)))]
 
 
@@ -333,6 +345,7 @@ class FrameHandler(socketserver.BaseRequestHandler):
 
     def handle(self):
         port = self.server.server_address[1]
+        conn = {}  # what this connection told: the account of 21007
         try:
             while True:
                 head = self.read(6)
@@ -346,7 +359,9 @@ class FrameHandler(socketserver.BaseRequestHandler):
                     log("port %d: code %d not handled" % (port, code))
                     continue
                 try:
-                    replies = handler(Reader(body[2:]))
+                    r = Reader(body[2:])
+                    r.conn = conn
+                    replies = handler(r)
                 except (ValueError, UnicodeDecodeError) as e:
                     log("port %d: code %d unreadable: %s" % (port, code, e))
                     continue
@@ -426,6 +441,7 @@ class HttpHandler(http.server.BaseHTTPRequestHandler):
         server = next((s for s in servers if str(s["serverid"]) == wanted), servers[0])
         with lock:
             balance = balances.setdefault(account, 0)
+            signed_in[account] = server
         self.reply(200, {"code": 0, "msg": "ok", "data": {
             "gamever": str(server["serverid"]), "serverid": server["serverid"], "account": account,
             "balance": str(balance), "dbip": HOST, "dbport": 3306, "server": server}})
