@@ -31,6 +31,7 @@ uploads = {}     # owner -> {file name: bytes}
 managers = {}    # "gv-serverId" -> [role names]
 running = {}     # (gv, serverId) -> start time
 signed_in = {}   # account -> the server entry of its last sign-in
+operator = {}    # "account": the account of the last management login (31012) or channel list (21007)
 balances = {}    # account -> int
 
 
@@ -202,21 +203,21 @@ def on_pull_scripts(r):  # 21038 pullScriptsReq
     return [(21039, Writer())]
 
 
-def own_server(r):  # an empty request names the server its connection's account signed in to
-    server = signed_in.get(r.conn.get("account"))
+def own_server():  # an empty request names the server that the operator's account signed in to
+    server = signed_in.get(operator.get("account"))
     return (str(server["serverid"]),) * 2 if server else None
 
 
 def on_start(r):  # 21003 GmStartServerReq; ServerListForm sends it empty
     if not r.left():
-        if not own_server(r):
-            return [(21004, Writer().str(stamp() + " no server signed in on this connection, nothing started").int(1))]
-        (gv, sid), db_ip, db_port, url, title = own_server(r), HOST, "3306", "", "ServerListForm"
+        if not own_server():
+            return [(21004, Writer().str(stamp() + " no server signed in by the operator, nothing started").int(1))]
+        (gv, sid), db_ip, db_port, url, title = own_server(), HOST, "3306", "", "ServerListForm"
     else:
         gv, sid, db_ip, db_port, url, title = r.str(), r.str(), r.str(), r.str(), r.str(), r.str()
     with lock:
-        held = files.get(gv, {})
-        n, size = len(held), sum(len(b) for b in held.values())
+        held = [b for p, b in files.get(gv, {}).items() if not p.startswith("data/patch/")]
+        n, size = len(held), sum(len(b) for b in held)
         was = running.get((gv, sid))
         running[(gv, sid)] = time.time()
     out = []
@@ -231,9 +232,9 @@ def on_start(r):  # 21003 GmStartServerReq; ServerListForm sends it empty
 
 
 def on_stop(r):  # 21005 GmStopServerReq; ServerListForm sends it empty
-    if not r.left() and not own_server(r):
-        return [(21006, Writer().str(stamp() + " no server signed in on this connection, nothing stopped"))]
-    gv, sid = own_server(r) if not r.left() else (r.str(), r.str())
+    if not r.left() and not own_server():
+        return [(21006, Writer().str(stamp() + " no server signed in by the operator, nothing stopped"))]
+    gv, sid = own_server() if not r.left() else (r.str(), r.str())
     with lock:
         was = running.pop((gv, sid), None)
     text = "stopped after %d s" % (time.time() - was) if was else "was not running"
@@ -255,6 +256,8 @@ def on_drop_log(r):  # 21034 GmGetDropLogReq: lines of the held files that name 
     for word in words:
         hits = 0
         for path, data in sorted(held.items()):
+            if path.startswith("data/patch/"):
+                continue
             for line in data.decode("gbk", "replace").splitlines():
                 if word in line:
                     hits += 1
@@ -276,7 +279,7 @@ def on_upload(r):  # 31003 upLoadSourceReq
     return [(31004, Writer().int(0).str(md5(data)))]
 
 
-def on_sign(r):  # 21036 scriptEncryptReq (layout guessed: strings lines; byte type)
+def on_sign(r):  # 21036 scriptEncryptReq {strings lines; byte type; str gv} as SignCreat sends it
     lines, kind = r.strings(), r.byte()
     signed = [base64.b64encode(s.encode("utf-8")).decode("ascii") for s in lines]
     return [(21037, Writer().strings(signed).byte(kind))]
@@ -292,7 +295,7 @@ def on_recharge(r):  # 21021 GmRechargeReq {str gv; str serverId; str dbIp; str 
 
 
 def on_channels(r):  # 21007 GmGetAllChannelReq {str account}
-    r.conn["account"] = r.str()
+    operator["account"] = r.str()
     return [(21008, Writer().str("".join("%d_%s;" % p for p in PLATFORMS)))]
 
 
@@ -329,7 +332,7 @@ HANDLERS = {
     21003: on_start, 21005: on_stop, 21019: on_clear_db, 21034: on_drop_log, 31003: on_upload,
     21036: on_sign, 21021: on_recharge, 21007: on_channels, 21009: on_areas,
     21011: on_manager(21011), 21013: on_manager(21013), 21015: on_manager(21015),
-    31012: lambda r: [(31013, Writer())],
+    31012: lambda r: operator.update(account=r.str()) or [(31013, Writer())],
 }
 
 
@@ -345,7 +348,6 @@ class FrameHandler(socketserver.BaseRequestHandler):
 
     def handle(self):
         port = self.server.server_address[1]
-        conn = {}  # what this connection told: the account of 21007
         try:
             while True:
                 head = self.read(6)
@@ -359,9 +361,7 @@ class FrameHandler(socketserver.BaseRequestHandler):
                     log("port %d: code %d not handled" % (port, code))
                     continue
                 try:
-                    r = Reader(body[2:])
-                    r.conn = conn
-                    replies = handler(r)
+                    replies = handler(Reader(body[2:]))
                 except (ValueError, UnicodeDecodeError) as e:
                     log("port %d: code %d unreadable: %s" % (port, code, e))
                     continue

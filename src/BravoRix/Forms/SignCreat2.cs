@@ -16,8 +16,9 @@ namespace BravoRix.Forms
         {
             type = 1;
             button2 = new Button();
-            button2.Location = new System.Drawing.Point(382, 200);
-            button2.Size = new System.Drawing.Size(90, 28);
+            // Beside button1, whose place the form's font scaling has already set.
+            button2.Location = new System.Drawing.Point(button1.Left - button1.Width - 10, button1.Top);
+            button2.Size = button1.Size;
             button2.Text = "选择文件";
             button2.Click += button2_Click;
             Controls.Add(button2);
