@@ -27,6 +27,8 @@ namespace BravoRix.Tests
         public StandIn()
         {
             Engine.Start();
+            // As ConfigData.init left it; a checkConfig run by another test may have replaced it.
+            ConfigData.basePath = Engine.BasePath.Replace("/", @"\");
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             short[] ports = freePorts(4);
             string ini = Path.Combine(Engine.WorkDir, "standin.ini");
@@ -198,10 +200,12 @@ namespace BravoRix.Tests
             Assert.EndsWith("reload-test.txt", Assert.Single(ConfigData.upLoadpatch));
 
             // The node's answer at start names the files and hashes that the program sent.
-            Dictionary<string, string> known = new Dictionary<string, string>(member<Dictionary<string, string>>(form, "serverFileMd5"));
+            Dictionary<string, string> held = member<Dictionary<string, string>>(form, "serverFileMd5");
+            Dictionary<string, string> known = new Dictionary<string, string>(held);
+            held.Clear();
             form.pullFileMd5();
-            waitFor(() => member<Dictionary<string, string>>(form, "serverFileMd5").Count == known.Count);
-            Assert.Equal(known, member<Dictionary<string, string>>(form, "serverFileMd5"));
+            waitFor(() => held.Count == known.Count);
+            Assert.Equal(known, held);
 
             File.Delete(changed);
             reload("delta): 1 received, 1 deleted, " + count + " held");
@@ -341,6 +345,7 @@ namespace BravoRix.Tests
         public void ServerListShowsPlatformsAreasAndServersAndStartsAndStopsTheSignedInServer()
         {
             ServerListForm list = form.serverListForm;
+            click(form, "button3_Click");
             list.Show();
             waitFor(() => member<ListBox>(list, "listBox_Server").Items.Count == 2);
             Assert.Equal(new object[] { "平台一", "平台二" }, member<ListBox>(list, "listBox_channel").Items.Cast<object>().ToArray());
