@@ -30,6 +30,8 @@ files = {}       # gv -> {node path: bytes}, what the node holds
 uploads = {}     # owner -> {file name: bytes}
 managers = {}    # "gv-serverId" -> [role names]
 running = {}     # (gv, serverId) -> start time
+signed_in = {}   # account -> the server entry of its last sign-in
+operator = {}    # "account": the account of the last management login (31012) or channel list (21007)
 balances = {}    # account -> int
 
 
@@ -131,19 +133,22 @@ def md5(data):
     return hashlib.md5(data).hexdigest()
 
 
+def norm(path):  # a node path as held: "/" separators, none leading or doubled
+    return "/".join(part for part in path.replace("\\", "/").split("/") if part)
+
+
 # ---- TCP requests: each handler returns a list of (code, Writer) ----
 def on_file_md5(r):  # 21041 pullFileMd5Req
     gv = r.str()
     with lock:
         held = dict(files.get(gv, {}))
-    listing = held.get("/data/patch/%s_list.txt" % gv, b"").decode("utf-8", "replace")
+    listing = held.get(norm("/data/patch/%s_list.txt" % gv), b"").decode("utf-8", "replace")
     # Name each file the way the program's own listing names it (path from "server_data" on).
     names = {}
     for line in listing.splitlines():
         key = line.split("=", 1)[0]
-        names[key.replace("\\", "/").lstrip("/")] = key
-    lines = [names.get(p.lstrip("/"), p.lstrip("/")) + "=" + md5(b)
-             for p, b in sorted(held.items()) if not p.startswith("/data/patch/")]
+        names[norm(key)] = key
+    lines = [names.get(p, p) + "=" + md5(b) for p, b in sorted(held.items()) if not p.startswith("data/patch/")]
     return [(21042, Writer().strings(lines))]
 
 
@@ -155,8 +160,8 @@ def on_reload(r):  # 31001 dataReloadReqNew, three forms (MainForm send, send2, 
         with lock:
             held = files.setdefault(gv, {})
             for p in dele:
-                held.pop(p, None)
-            missing = [p for p in up if p not in held]
+                held.pop(norm(p), None)
+            missing = [p for p in up if norm(p) not in held]
         log("reload %s|%s: %d files live, %d deleted, %d missing" % (gv, sid, len(up), len(dele), len(missing)))
         return [(21040, Writer())]
     paths, lengths, zipped = r.strings(), r.ints(), r.bytes()
@@ -179,10 +184,10 @@ def on_reload(r):  # 31001 dataReloadReqNew, three forms (MainForm send, send2, 
         if full:
             held.clear()
         for p in deleted:
-            held.pop(p, None)
+            held.pop(norm(p), None)
         pos = 0
         for p, n in zip(paths, lengths):
-            held[p] = content[pos:pos + n]
+            held[norm(p)] = content[pos:pos + n]
             pos += n
         count = len(held)
     log("reload %s|%s from %s (%s, %s): %d received, %d deleted, %d held"
@@ -198,13 +203,21 @@ def on_pull_scripts(r):  # 21038 pullScriptsReq
     return [(21039, Writer())]
 
 
+def own_server():  # an empty request names the server that the operator's account signed in to
+    server = signed_in.get(operator.get("account"))
+    return (str(server["serverid"]),) * 2 if server else None
+
+
 def on_start(r):  # 21003 GmStartServerReq; ServerListForm sends it empty
     if not r.left():
-        return [(21004, Writer().str(stamp() + " no game version or server id given, nothing started").int(1))]
-    gv, sid, db_ip, db_port, url, title = r.str(), r.str(), r.str(), r.str(), r.str(), r.str()
+        if not own_server():
+            return [(21004, Writer().str(stamp() + " no server signed in by the operator, nothing started").int(1))]
+        (gv, sid), db_ip, db_port, url, title = own_server(), HOST, "3306", "", "ServerListForm"
+    else:
+        gv, sid, db_ip, db_port, url, title = r.str(), r.str(), r.str(), r.str(), r.str(), r.str()
     with lock:
-        held = files.get(gv, {})
-        n, size = len(held), sum(len(b) for b in held.values())
+        held = [b for p, b in files.get(gv, {}).items() if not p.startswith("data/patch/")]
+        n, size = len(held), sum(len(b) for b in held)
         was = running.get((gv, sid))
         running[(gv, sid)] = time.time()
     out = []
@@ -219,9 +232,9 @@ def on_start(r):  # 21003 GmStartServerReq; ServerListForm sends it empty
 
 
 def on_stop(r):  # 21005 GmStopServerReq; ServerListForm sends it empty
-    if not r.left():
-        return [(21006, Writer().str(stamp() + " no game version or server id given, nothing stopped"))]
-    gv, sid = r.str(), r.str()
+    if not r.left() and not own_server():
+        return [(21006, Writer().str(stamp() + " no server signed in by the operator, nothing stopped"))]
+    gv, sid = own_server() if not r.left() else (r.str(), r.str())
     with lock:
         was = running.pop((gv, sid), None)
     text = "stopped after %d s" % (time.time() - was) if was else "was not running"
@@ -243,6 +256,8 @@ def on_drop_log(r):  # 21034 GmGetDropLogReq: lines of the held files that name 
     for word in words:
         hits = 0
         for path, data in sorted(held.items()):
+            if path.startswith("data/patch/"):
+                continue
             for line in data.decode("gbk", "replace").splitlines():
                 if word in line:
                     hits += 1
@@ -264,7 +279,7 @@ def on_upload(r):  # 31003 upLoadSourceReq
     return [(31004, Writer().int(0).str(md5(data)))]
 
 
-def on_sign(r):  # 21036 scriptEncryptReq (layout guessed: strings lines; byte type)
+def on_sign(r):  # 21036 scriptEncryptReq {strings lines; byte type; str gv} as SignCreat sends it
     lines, kind = r.strings(), r.byte()
     signed = [base64.b64encode(s.encode("utf-8")).decode("ascii") for s in lines]
     return [(21037, Writer().strings(signed).byte(kind))]
@@ -279,8 +294,8 @@ def on_recharge(r):  # 21021 GmRechargeReq {str gv; str serverId; str dbIp; str 
     return [(21022, Writer().str("%s %s recharged %d, balance %d" % (stamp(), account, value, total)))]
 
 
-def on_channels(r):  # 21007 GmGetAllChannelReq
-    r.str()
+def on_channels(r):  # 21007 GmGetAllChannelReq {str account}
+    operator["account"] = r.str()
     return [(21008, Writer().str("".join("%d_%s;" % p for p in PLATFORMS)))]
 
 
@@ -317,7 +332,7 @@ HANDLERS = {
     21003: on_start, 21005: on_stop, 21019: on_clear_db, 21034: on_drop_log, 31003: on_upload,
     21036: on_sign, 21021: on_recharge, 21007: on_channels, 21009: on_areas,
     21011: on_manager(21011), 21013: on_manager(21013), 21015: on_manager(21015),
-    31012: lambda r: [(31013, Writer())],
+    31012: lambda r: operator.update(account=r.str()) or [(31013, Writer())],
 }
 
 
@@ -426,6 +441,7 @@ class HttpHandler(http.server.BaseHTTPRequestHandler):
         server = next((s for s in servers if str(s["serverid"]) == wanted), servers[0])
         with lock:
             balance = balances.setdefault(account, 0)
+            signed_in[account] = server
         self.reply(200, {"code": 0, "msg": "ok", "data": {
             "gamever": str(server["serverid"]), "serverid": server["serverid"], "account": account,
             "balance": str(balance), "dbip": HOST, "dbport": 3306, "server": server}})
