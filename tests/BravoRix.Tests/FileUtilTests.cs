@@ -9,7 +9,7 @@ namespace BravoRix.Tests
         [Fact]
         public void ReadsUtf8AndGbkFilesByTheirBytes()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "bravorix-fileutil");
+            string dir = Path.Combine(Path.GetTempPath(), "bravorix-fileutil-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string utf8 = Path.Combine(dir, "utf8.txt");
             string gbk = Path.Combine(dir, "gbk.txt");
