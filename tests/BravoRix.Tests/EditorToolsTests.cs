@@ -37,13 +37,6 @@ namespace BravoRix.Tests
             Application.DoEvents();
         }
 
-        // Other tests point ConfigData.basePath elsewhere: back to the engine copy, as init sets it.
-        private static void Start()
-        {
-            Engine.Start();
-            ConfigData.basePath = Engine.BasePath.Replace('/', '\\');
-        }
-
         private static string Script(string name)
         {
             return Directory.GetFiles(Engine.BasePath, name, SearchOption.AllDirectories)[0];
@@ -61,7 +54,7 @@ namespace BravoRix.Tests
 
         private static FileEditForm OpenEditor()
         {
-            Start();
+            Engine.Start();
             Console.SetIn(new StringReader(""));
             FileEditForm form = new FileEditForm(ConfigData.keyWord, ConfigData.ColorConfigData, ConfigData.keyWordInstructed);
             form.Show();
@@ -195,7 +188,7 @@ namespace BravoRix.Tests
         [Fact]
         public void WatcherReturnsWhenThereIsNoConsoleInput()
         {
-            Start();
+            Engine.Start();
             Console.SetIn(new StringReader(""));
             Thread watcher = new Thread(() => Watcher.Run(""));
             watcher.Start();
@@ -214,7 +207,7 @@ namespace BravoRix.Tests
         [Fact]
         public void StringSearchAndCommandCheckListFileAndLine()
         {
-            Start();
+            Engine.Start();
             strSearch search = new strSearch(ConfigData.basePath);
             Field<TextBox>(search, "textBox1").Text = "金创药";
             Call(search, "button1_Click", null, EventArgs.Empty);
@@ -231,7 +224,7 @@ namespace BravoRix.Tests
         [Fact]
         public void DirtyWordsReplaceOnlyInScriptsAndRenameFilesAndFoldersAndKeytapIsReadBack()
         {
-            Start();
+            Engine.Start();
             string resource = Path.GetDirectoryName(Path.GetDirectoryName(Engine.BasePath));
             Directory.CreateDirectory(Path.Combine(resource, "client_android/脏字甲目录"));
             File.WriteAllText(Path.Combine(resource, "client_android/脏字甲目录/a.js"), "脏字甲 脏字乙");
@@ -261,7 +254,7 @@ namespace BravoRix.Tests
         public void ZaldaliaConfigShowsEditsFindsAndSavesTheTjconfigValues()
         {
             // ZaldaliaConfigData takes its path from basePath when first touched: after the start.
-            Start();
+            Engine.Start();
             zaldaliaConfig();
         }
 
@@ -292,7 +285,7 @@ namespace BravoRix.Tests
         [Fact]
         public void CustomItemSettingsSaveAndLoadAgainAfterARestart()
         {
-            Start();
+            Engine.Start();
             CustomItemGEE form = new CustomItemGEE();
             form.Show();
             List<CustomItemProperty> rows = Field<TabControl>(form, "tabControl1").TabPages[0].Controls.OfType<CustomItemProperty>().ToList();

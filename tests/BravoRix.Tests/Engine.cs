@@ -21,9 +21,11 @@ namespace BravoRix.Tests
 
         public static void Start()
         {
-            Environment.CurrentDirectory = WorkDir.Length > 0 && started ? WorkDir : Environment.CurrentDirectory;
             if (started)
             {
+                // Other tests point these elsewhere: back to what ConfigData.init gave them.
+                Environment.CurrentDirectory = WorkDir;
+                ConfigData.basePath = BasePath.Replace("/", @"\");
                 return;
             }
             started = true;

@@ -21,8 +21,6 @@ namespace BravoRix.Tests
         public ListEditorsTests()
         {
             Engine.Start();
-            // Other tests point basePath elsewhere; ConfigData.init gave it backslashes.
-            ConfigData.basePath = Engine.BasePath.Replace('/', '\\');
         }
 
         public void Dispose()

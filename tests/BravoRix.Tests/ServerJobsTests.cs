@@ -27,8 +27,6 @@ namespace BravoRix.Tests
         public StandIn()
         {
             Engine.Start();
-            // As ConfigData.init left it; a checkConfig run by another test may have replaced it.
-            ConfigData.basePath = Engine.BasePath.Replace("/", @"\");
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             short[] ports = freePorts(4);
             string ini = Path.Combine(Engine.WorkDir, "standin.ini");
