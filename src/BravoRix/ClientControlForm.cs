@@ -9,7 +9,6 @@ namespace BravoRix
     /// </summary>
     public class ClientControlForm : Form
     {
-        private IContainer components = null;
 
         public ClientControlForm()
         {
@@ -19,13 +18,6 @@ namespace BravoRix
         private void ClientControlForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             MainForm.instance.clientControlForm = null;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null) components.Dispose();
-
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

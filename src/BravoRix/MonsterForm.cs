@@ -9,7 +9,6 @@ namespace BravoRix
     /// </summary>
     public class MonsterForm : Form
     {
-        private IContainer components = null;
 
         public MonsterForm()
         {
@@ -19,13 +18,6 @@ namespace BravoRix
         private void MonsterForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             MainForm.instance.monsterForm = null;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null) components.Dispose();
-
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -11,7 +11,6 @@ namespace BravoRix
     public class RechargeForm : Form
     {
         private SocketClient gmSocket;
-        private IContainer components = null;
         private Label label1;
         private TextBox textBox1;
         private Label label2;
@@ -80,13 +79,6 @@ namespace BravoRix
         {
             if (gmSocket != null) gmSocket.closeTcpClient();
             MainForm.instance.rechargeForm = null;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null) components.Dispose();
-
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

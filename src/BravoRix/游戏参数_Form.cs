@@ -9,7 +9,6 @@ namespace BravoRix
     /// </summary>
     public class 游戏参数_Form : Form
     {
-        private IContainer components = null;
 
         public 游戏参数_Form()
         {
@@ -19,13 +18,6 @@ namespace BravoRix
         private void 游戏参数_Form_FormClosed(object sender, FormClosedEventArgs e)
         {
             MainForm.instance.游戏参数窗口 = null;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null) components.Dispose();
-
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

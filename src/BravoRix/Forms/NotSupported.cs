@@ -13,7 +13,6 @@ namespace BravoRix.Forms
     /// </summary>
     public class NotSupported : Form
     {
-        private IContainer components = null;
         private TextBox textBox1;
 
         public NotSupported()
@@ -70,13 +69,6 @@ namespace BravoRix.Forms
                 sb.Append(kv.Key).Append("\t").Append(kv.Value).Append("\r\n");
             }
             textBox1.Text = sb.ToString();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null) components.Dispose();
-
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -16,7 +16,6 @@ namespace BravoRix.Forms
         /// encryption (this form), 1 client SDK encryption (SignCreat2).
         /// </summary>
         protected byte type = 0;
-        private IContainer components = null;
         protected TextBox textBox1;
         protected Button button1;
         protected TextBox textBox2;
@@ -55,13 +54,6 @@ namespace BravoRix.Forms
                 Action p = () => { textBox2.Text = str; };
                 Invoke(p);
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null) components.Dispose();
-
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -14,7 +14,6 @@ namespace BravoRix.Forms
     public class strSearch : Form
     {
         private string basePath;
-        private IContainer components = null;
         private TextBox textBox1;
         private Button button1;
         private TextBox textBox2;
@@ -47,13 +46,6 @@ namespace BravoRix.Forms
                 }
             }
             textBox2.Text = sb.ToString();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null) components.Dispose();
-
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
