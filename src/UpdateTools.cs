@@ -165,9 +165,20 @@ public class UpdateTools
 
         {
 
+            // A process that ends during the scan has no name any more: it is passed over.
+            string processName;
+            try
+            {
+                processName = item.ProcessName;
+            }
+            catch (InvalidOperationException)
+            {
+                continue;
+            }
+
             //如果有则关闭
 
-            if (item.Id != Process.GetCurrentProcess().Id && item.ProcessName.ToLower().Contains(Path.GetFileNameWithoutExtension(strProcessesByName).ToLower()))
+            if (item.Id != Process.GetCurrentProcess().Id && processName.ToLower().Contains(Path.GetFileNameWithoutExtension(strProcessesByName).ToLower()))
 
             {
 

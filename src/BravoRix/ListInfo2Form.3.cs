@@ -319,7 +319,7 @@ namespace BravoRix
         {
             // The description must be unique among the rows. It is part of the suititemMap key, so
             // a duplicate description would make two suits share a turn-in entry.
-            if (suitAttrListViewItemsList.Exists(p => suitDesc_textBox.Text == p.SubItems[2].Text))
+            if (suitAttrListViewItemsList.Exists(p => suitDesc_textBox.Text == p.SubItems[1].Text))
             {
                 MessageBox.Show(this, "套装属性该描述项已存在！");
                 return;

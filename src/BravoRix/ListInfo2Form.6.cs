@@ -137,6 +137,10 @@ namespace BravoRix
                     continue;
                 }
                 string lineStr = filterItem_curItem2LineStr(filterName);
+                if (string.IsNullOrEmpty(lineStr))
+                {
+                    return;
+                }
                 filterItemLineList.Add(lineStr);
                 // Builds the display row straight from the new line instead of refreshing the
                 // whole view. Fields 2 to 5 show "否" when they are "选择" and "是" otherwise, as

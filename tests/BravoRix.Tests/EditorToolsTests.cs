@@ -170,6 +170,43 @@ namespace BravoRix.Tests
         }
 
         [Fact]
+        public void TriggerListIsReadFromTheSavedFile()
+        {
+            FileEditForm form = OpenEditor();
+            Scintilla text = Open(form, "新手传送.tjp");
+            string name = Field<TabControl>(form, "tabControl1").SelectedTab.Name;
+            for (int i = 0; i < 100 && !ConfigData.allFileCache.ContainsKey(name); i++) Thread.Sleep(50);
+            byte[] old = File.ReadAllBytes(Script("新手传送.tjp"));
+            text.Text = "; 新的一行\r\n" + text.Text;
+            Key(form, Keys.Control | Keys.S);
+            Key(form, Keys.Control | Keys.O);
+            File.WriteAllBytes(Script("新手传送.tjp"), old);
+            TreeNode trigger = ((TreeView)text.Controls.Find("triggerView", true)[0]).Nodes.Cast<TreeNode>().Single();
+            Assert.Equal("[LD]传送结束", text.Text.Split('\n')[(int)trigger.Tag - 1].TrimEnd('\r'));
+            form.Close();
+        }
+
+        [Fact]
+        public void ReplaceOnAFolderWritesEachFileThatHoldsTheTextToItsOwnPath()
+        {
+            FileEditForm form = OpenEditor();
+            string[] files = Directory.GetFiles(Engine.BasePath, "*", SearchOption.AllDirectories);
+            string[] before = files.Select(File.ReadAllText).ToArray();
+            Key(form, Keys.Control | Keys.R);
+            Replace replace = Field<Replace>(form, "replace");
+            TreeView tree = Field<TreeView>(form, "treeView1");
+            tree.SelectedNode = tree.Nodes[0];
+            Field<TextBox>(replace, "textBox1").Text = "CHECKGOLD 20";
+            Field<TextBox>(replace, "textBox2").Text = "CHECKGOLD 30";
+            Call(form, "replaceFileq");
+            string merchant = Script("新手村商人.tjp");
+            Assert.Equal(files.Select((f, i) => f == merchant ? before[i].Replace("CHECKGOLD 20", "CHECKGOLD 30") : before[i]), files.Select(File.ReadAllText));
+            Assert.Contains("CHECKGOLD 30", File.ReadAllText(merchant));
+            replace.Close();
+            form.Close();
+        }
+
+        [Fact]
         public void EditorOffersKeywordsOfKeysTxtWhileTyping()
         {
             FileEditForm form = OpenEditor();

@@ -265,6 +265,35 @@ namespace BravoRix.Tests
         }
 
         [Fact]
+        public void PickupFilterAddAllWithNoTypeChosenAddsNothing()
+        {
+            ListInfo2Form f = Open<ListInfo2Form>();
+            Tab(f, "内挂捡取");
+            string[] rows = Rows(f, "内挂捡取_捡取列表_ListView");
+            Get<ComboBox>(f, "filterItem_ModifyType_ComboBox").SelectedIndex = -1;
+            int shown = Engine.Messages.Count;
+            Do(f, "filterItem_AddAll_Button_Click");
+            Assert.Equal(shown + 2, Engine.Messages.Count);
+            Assert.Equal(rows, Rows(f, "内挂捡取_捡取列表_ListView"));
+            Do(f, "filterItem_DelAll_Button_Click");
+            Assert.Empty(Rows(f, "内挂捡取_捡取列表_ListView"));
+        }
+
+        [Fact]
+        public void SuitWithAnExistingDescriptionIsRefused()
+        {
+            ListInfo2Form f = Open<ListInfo2Form>();
+            Tab(f, "tabPage_SuitSys");
+            string[] rows = Rows(f, "suitAttrListView");
+            Get<NumericUpDown>(f, "suitId_numericUpDown").Value = 9;
+            Get<TextBox>(f, "suitDesc_textBox").Text = Rows(f, "suitAttrListView", 1)[0];
+            int shown = Engine.Messages.Count;
+            Do(f, "suitAttr_AddBtn_Click");
+            Assert.Equal(shown + 2, Engine.Messages.Count);
+            Assert.Equal(rows, Rows(f, "suitAttrListView"));
+        }
+
+        [Fact]
         public void CustomSkillsAreReadAgainAsSaved()
         {
             ListInfo2Form f = Open<ListInfo2Form>();

@@ -64,8 +64,8 @@ namespace BravoRix.Forms
             openFileList();
             this.configData = configData;
             this.keyWordInstructed = keyWordInstructed;
-            // Fills ConfigData.allFileCache off the UI thread. addTriggerTreeView reads that cache
-            // by path, so the quick trigger list needs it to be filled first.
+            // Fills ConfigData.allFileCache off the UI thread; openShowTrigger reads the selected
+            // tab's file into it again before its trigger list is built.
             Thread loadFile = new Thread(new ThreadStart(loadAllFile));
             loadFile.IsBackground = true;
             loadFile.Start();
@@ -461,6 +461,15 @@ namespace BravoRix.Forms
             line.MarkerAdd(3);
             scintilla.ScrollCaret();
             scintilla.Focus();
+            // Open find and replace windows are pointed at the opened tab's editor.
+            if (replace != null)
+            {
+                replace.setTextArea(scintilla);
+            }
+            if (findForm != null)
+            {
+                SearchManager.TextArea = scintilla;
+            }
         }
 
         private void TextArea_HotspotReleaseClick(object sender, HotspotClickEventArgs e)
@@ -1004,9 +1013,9 @@ namespace BravoRix.Forms
                 string replaceText = replace.replaceStr();
                 string name = treeView1.SelectedNode.Name;
 
-                // A name containing ".tjp" is expanded through getAllFilePath, and every file that
-                // path yields is replaced in turn.
-                if (name.Contains(".tjp"))
+                // A folder is expanded through getAllFilePath, and every file under it is
+                // replaced in turn.
+                if (Directory.Exists(name))
                 {
                     List<string> result = new List<string>();
                     FileUtil.getAllFilePath(name, result);
@@ -1019,7 +1028,7 @@ namespace BravoRix.Forms
                         // A file is written only when the replace changed its text.
                         if (texts != lines)
                         {
-                            FileUtil.WriteText2File(name, lines);
+                            FileUtil.WriteText2File(path, lines);
                         }
                     }
                     MessageBox.Show("替换完成");
@@ -1467,6 +1476,7 @@ namespace BravoRix.Forms
             trigger.Size = new System.Drawing.Size(466, 227);
             trigger.TabIndex = 1;
             trigger.MouseDoubleClick += this.TreeView1_MouseDoubleClick;
+            Watcher.reLoadFile(tablPage.Name);
             addTriggerTreeView(trigger, "");
             panel2.ResumeLayout(false);
             textBox.Focus();
