@@ -275,6 +275,9 @@ namespace BravoRix.Tests
             Assert.Equal("和谐甲 和谐乙", File.ReadAllText(Path.Combine(resource, "client_android/和谐甲目录/a.js")));
             Assert.Equal("脏字甲", File.ReadAllText(Path.Combine(resource, "client_android/和谐甲.txt")));
             Assert.False(Directory.Exists(Path.Combine(resource, "client_android/脏字甲目录")));
+            File.WriteAllText(Path.Combine(resource, "client_android/脏字甲.txt"), "新");
+            Assert.Throws<TargetInvocationException>(() => Call(form, "m_ReplaceBtn_Click", null, EventArgs.Empty));
+            Assert.Equal("脏字甲", File.ReadAllText(Path.Combine(resource, "client_android/和谐甲.txt")));
 
             CheckBox keytap = Field<CheckBox>(form, "checkBox1");
             keytap.Checked = true;

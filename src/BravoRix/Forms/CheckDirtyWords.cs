@@ -200,10 +200,10 @@ namespace BravoRix.Forms
                                 {
                                     if (File.Exists(fileInfo.FullName))
                                     {
-                                        // The rename is a copy followed by a delete. The true
-                                        // argument overwrites any existing file that already has
-                                        // the new name.
-                                        fileInfo.CopyTo(fileInfo.Directory+Path.DirectorySeparatorChar.ToString()+aa,true);
+                                        // The rename is a copy followed by a delete. An existing
+                                        // file that already has the new name is not overwritten;
+                                        // the copy fails and the error is reported.
+                                        fileInfo.CopyTo(fileInfo.Directory+Path.DirectorySeparatorChar.ToString()+aa,false);
                                         fileInfo.Delete();
                                     }
                                 }
@@ -248,7 +248,7 @@ namespace BravoRix.Forms
             catch (Exception ee)
             {
                 MessageBox.Show(ee.ToString() + " Missing file to " + basePath);
-                return;
+                throw;
             }
         }
 
@@ -280,7 +280,7 @@ namespace BravoRix.Forms
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 

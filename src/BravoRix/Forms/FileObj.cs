@@ -13,7 +13,7 @@ namespace BravoRix.Forms
             Directory.CreateDirectory(destDir);
             foreach (string file in Directory.GetFiles(srcDir))
             {
-                File.Copy(file, Path.Combine(destDir, Path.GetFileName(file)), true);
+                File.Copy(file, Path.Combine(destDir, Path.GetFileName(file)), false);
             }
             foreach (string dir in Directory.GetDirectories(srcDir))
             {
