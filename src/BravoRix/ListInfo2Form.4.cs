@@ -102,8 +102,8 @@ namespace BravoRix
                 }
                 // skillPowerNameList keeps insertion order, and that order is the order items are
                 // written to the file on save.
-                this.skillPowerNameList.Add(this.skillPower_ItemList_ListView.FocusedItem.Text);
                 global::System.Collections.Generic.Dictionary<string, int> value = this.skillPower_CurItem2DetailsDic();
+                this.skillPowerNameList.Add(this.skillPower_ItemList_ListView.FocusedItem.Text);
                 this.item2SkillPowerdic.Add(text, value);
                 this.refreshSkillPower_PowerItemsListView();
                 this.skillpower_SaveBtn.Enabled = true;

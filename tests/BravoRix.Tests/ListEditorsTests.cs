@@ -222,6 +222,8 @@ namespace BravoRix.Tests
             Assert.Equal(ZaldaliaTable.magicList.Count, grid.Rows.Count);
             Assert.Equal(new[] { "木剑:5/9,0/0,0/0", "铁剑:8/12,0/0,6/10" }, Powers(f));
             Pick(f, "skillPower_ItemList_ListView", "布衣");
+            grid.Rows[1].Cells[1].Value = "七";
+            Assert.Throws<TargetInvocationException>(() => Do(f, "skillpower_AddBtn_Click"));
             grid.Rows[1].Cells[1].Value = "7";
             Do(f, "skillpower_AddBtn_Click");
             Pick(f, "skillPower_powList_ListView", "木剑");
