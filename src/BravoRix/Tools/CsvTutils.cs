@@ -71,9 +71,12 @@ namespace BravoRix.Tools
                                 oneValue.Clear();
                                 oneLine = new List<string>();
                                 retLines.Add(oneLine);
-                                // A newline closes the cell and opens a new row but keeps scanning
-                                // in unquoted mode, so a quote right after a newline is read as
-                                // plain text.
+                                // A newline closes the cell and opens a new row; a quote right
+                                // after it switches to quoted mode like one after a comma.
+                                if (pos + 1 < text.Length && text[pos + 1] == '\"')
+                                {
+                                    break;
+                                }
                                 continue;
                             }
                             else
