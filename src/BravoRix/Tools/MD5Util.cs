@@ -90,7 +90,7 @@ namespace BravoRix.Tools
             {
                 // The stream is closed only when hashing succeeds; on an error the file stays open
                 // until it is collected. Any failure is rethrown with only the message kept.
-                FileStream fs = new FileStream(file, FileMode.Open);
+                FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 System.Security.Cryptography.MD5 md5 = new MD5CryptoServiceProvider();
                 byte[] retVal = md5.ComputeHash(fs);//计算指定Stream 对象的哈希值
                 fs.Close();
