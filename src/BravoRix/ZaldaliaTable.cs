@@ -180,6 +180,10 @@ namespace BravoRix
                 // Indexes 0 to 14 are skipped, so data starts at the sixteenth line.
                 if (rowNum > 14)
                 {//14行之后开始读取
+                    if (string.IsNullOrWhiteSpace(rows[rowNum]))
+                    {
+                        continue;
+                    }
                     string[] rowC = rows[rowNum].Split(new string[] { "," }, StringSplitOptions.None);
                     // Column 0 must be an integer id and column 1 the name. A parse failure is not
                     // caught here and leaves the method.
@@ -436,7 +440,12 @@ namespace BravoRix
                     {
                         List<TableMonsterSkillRecord> l = monstercNewSkill[monsterName];
                         TableMonsterSkillRecord record = new TableMonsterSkillRecord();
-                        record.LevelId = int.Parse(levelId);
+                        int parsedLevel;
+                        if (!int.TryParse(levelId, out parsedLevel))
+                        {
+                            continue;
+                        }
+                        record.LevelId = parsedLevel;
                         l.Add(record);
                     }
                     else
@@ -444,8 +453,7 @@ namespace BravoRix
                         List<TableMonsterSkillRecord> l = new List<TableMonsterSkillRecord>();
                         TableMonsterSkillRecord record = new TableMonsterSkillRecord();
                         decimal temp2=0;
-                        // The numeric check applies only when a monster's list is first created.
-                        // Later rows go straight to int.Parse.
+                        // Rows whose level id is not numeric are skipped.
                         if (!decimal.TryParse(levelId, out temp2))
                         {
                             continue;
