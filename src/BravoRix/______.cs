@@ -669,9 +669,10 @@ namespace BravoRix
                 //获取职业
                 int career = 获取自定义等级属性_人物职业();
                 Dictionary<int, List<string>> 等技属性字典1 = 所有职业等级属性字典[career];
-                // The level key comes from the number box (1-based), which matches the list's idx
-                // + 1 used when reading.
-                List<string> list = 等技属性字典1[decimal.ToInt32(自定义等级属性_等级_NumericUpDown.Value)];
+                // The level key comes from the focused list row (idx + 1), the same level used when
+                // reading.
+                ListViewItem lvItem = 自定义等级属性_等级_LlistView.FocusedItem;
+                List<string> list = 等技属性字典1[(lvItem == null ? 0 : lvItem.Index) + 1];
                 StringBuilder tmpBuilder = new StringBuilder();
 
                 switch (numericUpDown.Tag.ToString())

@@ -171,6 +171,8 @@ namespace BravoRix.Tests
 
             F<RadioButton>(form, "自定义等级属性_人物职业_魔法师_RadioBtn").Checked = true;
             F<NumericUpDown>(form, "自定义等级属性_等级_NumericUpDown").Value = 2;
+            // A level past the table's three keeps level 2 shown, and the edit goes to level 2.
+            F<NumericUpDown>(form, "自定义等级属性_等级_NumericUpDown").Value = 4;
             F<NumericUpDown>(form, "自定义等级属性_AC_Max_NumericUpDown").Value = 7;
             Click(form, "自定义等级属性_保存_Btn");
             F<NumericUpDown>(form, "HumLMAC").Value = 4;
