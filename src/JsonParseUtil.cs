@@ -31,8 +31,7 @@ public static class JsonParseUtil
     }
 
     /// <summary>
-    /// Missing key or null dict returns false. A null value under a present key throws on ToString,
-    /// because only the key is checked.
+    /// Missing key or null dict returns false. A null value under a present key also returns false.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool TryGetBool(this Dictionary<string, object> dict, string key)
@@ -43,7 +42,7 @@ public static class JsonParseUtil
             object value = dict[key];
             // Accepts only text that bool.TryParse knows, such as "true" or "False"; a number like
             // 1 fails and is logged, and the result stays false.
-            if (!bool.TryParse(value.ToString(), out result))
+            if (value != null && !bool.TryParse(value.ToString(), out result))
             {
                 Debug.LogError("GetBoolErr key=" + key + "result=" + result.ToString());
             }
@@ -59,13 +58,12 @@ public static class JsonParseUtil
         {
             if (dict.ContainsKey(key))
             {
-                // A value of another type is logged but still cast on the next line, so it throws
-                // InvalidCastException instead of returning null.
+                // A value of another type is logged and the result is null.
                 if (!(dict[key] is string[]))
                 {
                     Debug.LogError("不是一个string[] key=" + key + "result=" + result);
                 }
-                result = (string[])dict[key];
+                result = dict[key] as string[];
             }
         }
         return result;
@@ -86,8 +84,8 @@ public static class JsonParseUtil
                 var value = dict[key];
                 // Converting through ToString lets boxed numbers of any type and numeric strings
                 // both parse; a double such as 3.5 formats as "3.5" and fails, so it falls back to
-                // the default. A null value throws here, since only the key is checked.
-                if (!int.TryParse(value.ToString(), out result))
+                // the default. A null value also falls back to the default.
+                if (value == null || !int.TryParse(value.ToString(), out result))
                 {
                     result = defaultValue;
                     // An empty string counts as "no value" and returns quietly; any other bad
@@ -140,7 +138,7 @@ public static class JsonParseUtil
             {
                 var value = dict[key];
                 // Negative text such as "-1" fails uint parsing and falls back to the default.
-                if (!uint.TryParse(value.ToString(), out result))
+                if (value == null || !uint.TryParse(value.ToString(), out result))
                 {
                     result = defaultValue;
                     if (value is string)
@@ -167,7 +165,7 @@ public static class JsonParseUtil
             {
                 var value = dict[key];
                 // Values outside 0..255, e.g. 300, fail parsing and return the default.
-                if (!byte.TryParse(value.ToString(), out result))
+                if (value == null || !byte.TryParse(value.ToString(), out result))
                 {
                     result = defaultValue;
                     if (value is string)
@@ -195,7 +193,7 @@ public static class JsonParseUtil
             {
                 var value = dict[key];
                 // Values outside -32768..32767 fail parsing and return the default.
-                if (!short.TryParse(value.ToString(), out result))
+                if (value == null || !short.TryParse(value.ToString(), out result))
                 {
                     result = defaultValue;
                     if (value is string)
@@ -221,8 +219,7 @@ public static class JsonParseUtil
             if (dict.ContainsKey(key))
             {
                 var value = dict[key];
-                // Unlike the other numeric getters, a null value is caught and logged here rather
-                // than throwing on ToString.
+                // A null value is logged here under its own message and keeps the default.
                 if (value != null)
                 {
                     // Parses with the current culture, so a decimal separator that differs from
@@ -259,7 +256,7 @@ public static class JsonParseUtil
             if (dict.ContainsKey(key))
             {
                 var value = dict[key];
-                if (!double.TryParse(value.ToString(), out result))
+                if (value == null || !double.TryParse(value.ToString(), out result))
                 {
                     result = defaultValue;
                     if (value is string)
@@ -286,7 +283,7 @@ public static class JsonParseUtil
             {
                 var value = dict[key];
                 // The whole long range parses, so ids too large for int are read here.
-                if (!long.TryParse(value.ToString(), out result))
+                if (value == null || !long.TryParse(value.ToString(), out result))
                 {
                     result = defaultValue;
                     if (value is string)
