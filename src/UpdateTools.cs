@@ -124,8 +124,8 @@ public class UpdateTools
         var start = new ProcessStartInfo();
         start.UseShellExecute = false;
         start.RedirectStandardInput = true;
-        start.RedirectStandardOutput = true;
-        start.RedirectStandardError = true;
+        start.RedirectStandardOutput = false;
+        start.RedirectStandardError = false;
         start.CreateNoWindow = false;
 
         start.FileName = exePath;
@@ -382,13 +382,13 @@ public class UpdateTools
                 {
                     if (entry.Name != string.Empty)
                     {
-                        if (entry.Name.Contains("\\"))
+                        if (entry.Name.Contains("\\") || entry.Name.Contains("/"))
                         {
                             //有些文件在文件夹里面，就要把文件夹创建出来
-                            string addFolderPath = entry.Name.Remove(entry.Name.LastIndexOf("\\") + 1);
+                            string addFolderPath = Path.GetDirectoryName(parentPath + entry.Name);
                             if (!Directory.Exists(addFolderPath))
                             {
-                                Directory.CreateDirectory(parentPath + addFolderPath);
+                                Directory.CreateDirectory(addFolderPath);
                             }
                         }
 
@@ -446,7 +446,7 @@ public class UpdateTools
     {
         try
         {
-            FileStream fs = new FileStream(file, System.IO.FileMode.Open);
+            FileStream fs = new FileStream(file, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             byte[] retVal = md5.ComputeHash(fs);
             fs.Close();
