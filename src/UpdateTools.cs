@@ -55,12 +55,12 @@ public class UpdateTools
 
             byte[] bArr = new byte[1024];
 
-            int size = fStream.Read(bArr, 0, (int)bArr.Length);
+            int size = fStream.Read(bArr, 0, bArr.Length);
 
             while (size > 0)
             {
                 fileStream.Write(bArr, 0, size);
-                size = fStream.Read(bArr, 0, (int)bArr.Length);
+                size = fStream.Read(bArr, 0, bArr.Length);
             }
 
             fileStream.Close();
@@ -99,12 +99,12 @@ public class UpdateTools
 
             byte[] bArr = new byte[1024];
 
-            int size = fStream.Read(bArr, 0, (int)bArr.Length);
+            int size = fStream.Read(bArr, 0, bArr.Length);
 
             while (size > 0)
             {
                 fileStream.Write(bArr, 0, size);
-                size = fStream.Read(bArr, 0, (int)bArr.Length);
+                size = fStream.Read(bArr, 0, bArr.Length);
             }
 
             fileStream.Close();
@@ -554,12 +554,12 @@ public class UpdateTools
 
             byte[] bArr = new byte[1024];
 
-            int size = fStream.Read(bArr, 0, (int)bArr.Length);
+            int size = fStream.Read(bArr, 0, bArr.Length);
 
             while (size > 0)
             {
                 fileStream.Write(bArr, 0, size);
-                size = fStream.Read(bArr, 0, (int)bArr.Length);
+                size = fStream.Read(bArr, 0, bArr.Length);
             }
 
             fileStream.Close();

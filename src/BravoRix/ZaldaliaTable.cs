@@ -250,7 +250,7 @@ namespace BravoRix
                 if (rowC != null)
                 {
                     // A blank line splits into one empty cell and is skipped.
-                    if (rowC.Length == 1 && ((string)rowC[0]).Equals(""))
+                    if (rowC.Length == 1 && rowC[0].Equals(""))
                     {
                         continue;
                     }

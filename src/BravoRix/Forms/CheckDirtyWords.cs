@@ -86,7 +86,7 @@ namespace BravoRix.Forms
                     }
 
                     ProgressBar progBar = new ProgressBar();
-                    progBar.Parent = this as Control;
+                    progBar.Parent = this;
                     progBar.Size = new Size((int)(this.Size.Width * 0.5f), 20);
                     progBar.Location = new Point((int)(this.Size.Width * 0.5f - progBar.Size.Width * 0.5f),
                         (int)(this.Size.Height * 0.5f - progBar.Size.Height));
