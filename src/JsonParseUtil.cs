@@ -581,9 +581,9 @@ public static class JsonParseUtil
         {
             if (obj != null)
             {
-                // Only double[] matches; an int[] for a whole-number list is not converted here,
-                // unlike TryGetFloatArr.
-                var arr = obj as double[];
+                // Both double[] and int[] are accepted, as in TryGetFloatArr, since the reader
+                // yields int[] for a list of whole numbers.
+                var arr = obj as double[] ?? (obj is int[] ints ? Array.ConvertAll(ints, i => (double)i) : null);
                 if (arr != null)
                 {
                     result = new double[arr.Length];

@@ -491,6 +491,7 @@ public class UpdateTools
         catch (Exception ex)
         {
             eMsg = ex.ToString();
+            throw;
         }
     }
 

@@ -36,7 +36,7 @@ namespace BravoRix
         /// <summary>
         /// scpmsvr的port
         /// </summary>
-        public static short reloadPort;
+        public static ushort reloadPort;
         /// <summary>
         /// gmtool的ip
         /// </summary>
@@ -44,7 +44,7 @@ namespace BravoRix
         /// <summary>
         /// gmtool的port
         /// </summary>
-        public static short gmPort;
+        public static ushort gmPort;
         /// <summary>
         /// ctrlserver的ip
         /// </summary>
@@ -52,11 +52,11 @@ namespace BravoRix
         /// <summary>
         /// ctrlserver的端口
         /// </summary>
-        public static short ctrlserverPort;
+        public static ushort ctrlserverPort;
         /// <summary>
         /// node服务器端口
         /// </summary>
-        public static short nodeserverPort;
+        public static ushort nodeserverPort;
 
         /// <summary>
         /// 游戏入口版本号
@@ -228,11 +228,10 @@ namespace BravoRix
             }
             ConfigTools configTools = new ConfigTools(File.ReadAllText(configPath0));
             reloadIp = configTools["ServerIp"];
-            // Int16.Parse accepts only -32768 to 32767, so a port such as 40000 throws, and so
-            // does a missing key.
-            reloadPort = Int16.Parse(configTools["ServerPort"]);
+            // UInt16.Parse accepts the port range 0 to 65535. A missing key throws.
+            reloadPort = UInt16.Parse(configTools["ServerPort"]);
             gmIp = configTools["GMServerIp"];
-            gmPort = Int16.Parse(configTools["GMServerPort"]);
+            gmPort = UInt16.Parse(configTools["GMServerPort"]);
             refip = configTools["RefIp"];
             string[] refs = refip.Split('#');
             foreach (string refstr in refs)
@@ -244,8 +243,8 @@ namespace BravoRix
                 refipMap.Add(refstrs[0], refstrs[1]);
             }
             ctrlserverIp = configTools["ctrlserverIp"];
-            ctrlserverPort = Int16.Parse(configTools["ctrlserverPort"]);
-            nodeserverPort = Int16.Parse(configTools["nodeserverPort"]);
+            ctrlserverPort = UInt16.Parse(configTools["ctrlserverPort"]);
+            nodeserverPort = UInt16.Parse(configTools["nodeserverPort"]);
 
 
             isNoLogin = configTools["isNoLogin"];
@@ -562,7 +561,7 @@ namespace BravoRix
                 {
                     return false;
                 }
-                ConfigData.reload = new Dictionary<string, object>();
+                ConfigData.reload = ConfigData.reload ?? new Dictionary<string, object>();
                 List<string> paths = new List<string>();
                 FileUtil.getAllFilePath(ConfigData.basePath, paths);
                 string basePathABnormal = ConfigData.basePath.Substring(0, ConfigData.basePath.IndexOf(@"Engine\Resource")) + @"ABnormal\";
@@ -674,7 +673,7 @@ namespace BravoRix
                 {
                     return ;
                 }
-                ConfigData.reload = new Dictionary<string, object>();              
+                ConfigData.reload = ConfigData.reload ?? new Dictionary<string, object>();              
                 if (path.Contains(@".git"))
                 {
                     return;
@@ -901,12 +900,12 @@ namespace BravoRix
             for (int i = 0; i < conts.Count(); i++)
             {
                 string line = conts[i];
-                // Splits on whitespace and drops empty pieces. Each line needs at least three
-                // tokens, "key meaning detail", or the indexing throws.
+                // Splits on whitespace and drops empty pieces. A line with fewer than three
+                // tokens, "key meaning detail", such as a blank line, is passed over.
                 var keyLine = System.Text.RegularExpressions.Regex.Split(line ?? String.Empty, "\\s").Where(l => !String.IsNullOrEmpty(l)).ToArray();
                 
                 // Keys are lowercased, and the first line for a key wins.
-                if (!keyWordInstructed.ContainsKey(keyLine[0].ToLower()))
+                if (keyLine.Length >= 3 && !keyWordInstructed.ContainsKey(keyLine[0].ToLower()))
                 {
                     keyWordInstructed.Add(keyLine[0].ToLower(), keyLine[1]+ "\t" + keyLine[2]);
                 }

@@ -86,12 +86,11 @@ namespace BravoRix
                     // current culture. Saving uses decimal.ToString with that same culture, so
                     // values round-trip only under one culture setting.
                     decimal v = decimal.Parse(Setup.SetupDomainKeyDicDic[selDomainName][nud.Name]);
-                    // Only the upper bound is compared. A value above Maximum shows a notice and
-                    // leaves the control at its previous value, and the stored string stays
-                    // unchanged.
-                    if (v > nud.Maximum)
+                    // A value above Maximum or below Minimum shows a notice and leaves the control
+                    // at its previous value, and the stored string stays unchanged.
+                    if (v > nud.Maximum || v < nud.Minimum)
                     {
-                        MessageBox.Show("温馨提示，配置中的的键： " + nud.Name + "的值保存的配置值太大，超过确定范围，（设置范围最大" + nud.Maximum);
+                        MessageBox.Show("温馨提示，配置中的的键： " + nud.Name + "的值保存的配置值超过确定范围，（设置范围" + nud.Minimum + "到" + nud.Maximum);
                     } 
                     else
                     {

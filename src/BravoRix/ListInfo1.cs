@@ -333,7 +333,7 @@ namespace BravoRix
                 return true;
             }
             string serverIP = ConfigData.gmIp;
-            short port = ConfigData.gmPort;
+            ushort port = ConfigData.gmPort;
             return reloadSocket.startTcpConnection(serverIP, port, null);
         }
 

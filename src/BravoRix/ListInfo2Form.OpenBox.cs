@@ -25,7 +25,7 @@ namespace BravoRix
                 MessageBox.Show(this, "请选择变更箱子的位置");
                 return;
             }
-            string selectedText = box_listView.SelectedItems[0].Text;
+            string selectedText = box_listView.FocusedItem.Text;
             Dictionary<string, List<string>> Box_HandleDic = null;
 
             // Looking a panel up also adds an empty map for it, so merely selecting a panel and
@@ -209,7 +209,7 @@ namespace BravoRix
                 MessageBox.Show(this, "请选择变更箱子的位置");
                 return;
             }
-            string selectedText = box_listView.SelectedItems[0].Text;
+            string selectedText = box_listView.FocusedItem.Text;
             Dictionary<string, List<string>> Box_HandleDic = null;
 
             if (box_Map.ContainsKey(selectedText))
@@ -274,10 +274,9 @@ namespace BravoRix
 
                 foreach (string info in handleInfo)
                 {
-                    // This is a substring test, not an exact match: an item whose text is
-                    // contained in an earlier entry, for example "1" inside "12;3;4;0;0", selects
-                    // that earlier entry instead of its own.
-                    if (info.Contains(ct))
+                    // The entry's first field must equal the item's text, so "1" does not select
+                    // an earlier entry such as "12;3;4;0;0".
+                    if (info.Split(';')[0] == ct)
                     {
                         pos = handleInfo.IndexOf(info);
                         break;
@@ -342,7 +341,7 @@ namespace BravoRix
                 MessageBox.Show(this, "请选择变更箱子的位置");
                 return;
             }
-            string selectedText = box_listView.SelectedItems[0].Text;
+            string selectedText = box_listView.FocusedItem.Text;
             Dictionary<string, List<string>> Box_HandleDic = null;
 
             if (box_Map.ContainsKey(selectedText))
@@ -408,7 +407,7 @@ namespace BravoRix
 
                 foreach (string info in handleInfo)
                 {
-                    if (info.Contains(ct))
+                    if (info.Split(';')[0] == ct)
                     {
                         pos = handleInfo.IndexOf(info);
                         break;

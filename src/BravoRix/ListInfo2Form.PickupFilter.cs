@@ -84,9 +84,9 @@ namespace BravoRix
                         break;
                     }
                 }
-                // Scrolls the re-selected row into view. It assumes the edited row still exists at
-                // its old index after the refresh.
-                内挂捡取_捡取列表_ListView.Items[index].EnsureVisible();
+                // Scrolls the re-selected row into view, when the refreshed view still has a row at
+                // the old index; a row whose type changed leaves the view.
+                if (index < 内挂捡取_捡取列表_ListView.Items.Count) 内挂捡取_捡取列表_ListView.Items[index].EnsureVisible();
             }
             else
             {
@@ -678,8 +678,8 @@ namespace BravoRix
             }
             else
             {
-                // The box name comes from SelectedItems, while the check above tests FocusedItem.
-                string boxname = this.box_listView.SelectedItems[0].Text;
+                // The box name comes from the focused item that the check above tests.
+                string boxname = this.box_listView.FocusedItem.Text;
                 Dictionary<String, List<String>> boxitemlist =null;
                 // The box and slot dictionaries are created on first use, so box_Map only gains
                 // keys when an item is actually added.

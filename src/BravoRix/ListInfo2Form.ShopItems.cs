@@ -185,10 +185,9 @@ namespace BravoRix
                 String itemType = item.Text;//当前标签页
                 for (int i = 0; i < shopItemLineList.Count; i++)
                 {
-                    // Matching is by substring of the item name. The first line that contains the
-                    // name is removed, and that can be a different item whose name contains this
-                    // one, such as "刀" inside "屠龙刀".
-                    if (shopItemLineList[i].Contains(item.SubItems[1].Text))
+                    // Matching is on the line's name field, field 1. The first line whose name
+                    // equals the item name is removed, so "刀" does not match "屠龙刀".
+                    if (Array.IndexOf(StringUtils.split(shopItemLineList[i]), item.SubItems[1].Text) == 1)
                     {
                         shopItemLineList.RemoveAt(i);
                         break;
@@ -199,7 +198,7 @@ namespace BravoRix
                 List<string> itemList = shopItemTypeListDic[shopItem_TypeTabControl.SelectedIndex];
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (itemList[i].Contains(item.SubItems[1].Text))
+                    if (Array.IndexOf(StringUtils.split(itemList[i]), item.SubItems[1].Text) == 1)
                     {
                         itemList.RemoveAt(i);
                         break;
@@ -223,10 +222,10 @@ namespace BravoRix
                 String String1 = shopItem_curItem2String(item.SubItems[1].Text, item);
                 for (int i = 0; i < shopItemLineList.Count; i++)
                 {
-                    // The same first-substring-match rule applies as in delete. The flat list and
+                    // The same first-name-match rule applies as in delete. The flat list and
                     // the category list are each updated separately, so both must find the same
                     // line.
-                    if (shopItemLineList[i].Contains(item.SubItems[1].Text))
+                    if (Array.IndexOf(StringUtils.split(shopItemLineList[i]), item.SubItems[1].Text) == 1)
                     {
                         shopItemLineList[i] = String1;
                         break;
@@ -235,7 +234,7 @@ namespace BravoRix
                 List<string> itemList = shopItemTypeListDic[shopItem_TypeTabControl.SelectedIndex];
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (itemList[i].Contains(item.SubItems[1].Text))
+                    if (Array.IndexOf(StringUtils.split(itemList[i]), item.SubItems[1].Text) == 1)
                     {
                         itemList[i] = String1;
                         break;
@@ -287,11 +286,11 @@ namespace BravoRix
                 string itemName = item.SubItems[1].Text;
                 List<string> itemList = shopItemTypeListDic[shopItem_TypeTabControl.SelectedIndex];
                 // There is no break after the swap, so the loop continues. At index i-1 the moved
-                // line is not rechecked, but a later line that also contains the name would be
-                // swapped as well.
+                // line is not rechecked, but a later line with the same name would be swapped as
+                // well.
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (itemList[i].Contains(item.SubItems[1].Text))
+                    if (Array.IndexOf(StringUtils.split(itemList[i]), item.SubItems[1].Text) == 1)
                     {
                         string temp = itemList[i];
                         if (i > 0)
@@ -325,7 +324,7 @@ namespace BravoRix
                 List<string> itemList = shopItemTypeListDic[shopItem_TypeTabControl.SelectedIndex];
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (itemList[i].Contains(item.SubItems[1].Text))
+                    if (Array.IndexOf(StringUtils.split(itemList[i]), item.SubItems[1].Text) == 1)
                     {
                         string temp = itemList[i];
                         // If the match is already last, this shows the message and keeps looping.

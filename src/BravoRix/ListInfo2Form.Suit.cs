@@ -69,9 +69,9 @@ namespace BravoRix
                 int index = suitAttrListView.SelectedItems[0].Index;
                 // Each suit line is split into fields: id, count or "count|points", description,
                 // item, then '|' lists of 40 check flags, 40 percent values and 40 point values.
-                // The row index maps straight into lines, so lines must hold the same rows, in the
-                // same order, as the list view.
-                string[] datas = StringUtils.split(lines[index]);
+                // The row index maps straight into suitAttrListViewLinesList, which holds the same
+                // rows, in the same order, as the list view.
+                string[] datas = StringUtils.split(suitAttrListViewLinesList[index]);
                 taozhuangNo = datas[0];
                 suitId_numericUpDown.Value = int.Parse(datas[0]);
                 // A count field such as "5|3" means 5 set pieces plus 3 required points. A bare

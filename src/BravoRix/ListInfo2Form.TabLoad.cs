@@ -232,7 +232,7 @@ namespace BravoRix
                 string[] vars = skillInfoStr.Split(' ');
 
                 string skillName = skillInfoStr.Split(' ')[0];
-                string skillColor = skillInfoStr.Split(' ')[1];
+                string skillColor = vars.Length > 1 ? vars[1] : "";
                 string skillDesc = "";
                 if (vars.Length == 3) {
                     skillDesc = skillInfoStr.Split(' ')[2];

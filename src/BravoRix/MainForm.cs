@@ -587,7 +587,7 @@ namespace BravoRix
             else
             {
                 string gmIp = ConfigData.gmIp;
-                short gmPort = ConfigData.gmPort;
+                ushort gmPort = ConfigData.gmPort;
                 result = this.gmSocket.startTcpConnection(gmIp, gmPort, null);
             }
             return result;
@@ -612,7 +612,7 @@ namespace BravoRix
             else
             {
                 string reloadIp = ConfigData.reloadIp;
-                short reloadPort = ConfigData.reloadPort;
+                ushort reloadPort = ConfigData.reloadPort;
                 result = this.reloadSocket.startTcpConnection(reloadIp, reloadPort, null);
             }
             return result;
@@ -795,9 +795,7 @@ namespace BravoRix
             pack.writeInts(lengthList2);
             pack.writeBytes(zip);
             string version = ConfigData.gamevesion + "|" + "node_data" + "|" + ConfigData.gamevesion;
-            // Drops the last 12 characters ("/server_data".Length) from the version string before
-            // sending.
-            pack.writeString(version.Substring(0, version.Length - "/server_data".Length));
+            pack.writeString(version);
             pack.writeInt(1);
             pack.writeString(this.Text);
             pack.writeStrings(deltedList.ToArray());//需要删除的

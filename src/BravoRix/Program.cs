@@ -391,6 +391,9 @@ namespace BravoRix
                 MessageBox.Show("加载怪物失败");
                 return;
             }
+            // A reload replaces what the table held, so its rows keep their own names.
+            monsterList.Clear();
+            monstercDic.Clear();
             var headLine = csvList[0];
             for (int i = 1; i < csvList.Count; i++)
             {

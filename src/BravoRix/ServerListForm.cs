@@ -67,9 +67,8 @@ namespace BravoRix
         }
 
         /// <summary>
-        /// Rebuilds the area list from areaAndServerListMap. With an empty map, SetSelected(0)
-        /// throws ArgumentOutOfRangeException, which happens whenever the HTTP fetch failed or
-        /// returned no servers.
+        /// Rebuilds the area list from areaAndServerListMap and selects the first area. An empty
+        /// map, when the HTTP fetch failed or returned no servers, leaves the list empty.
         /// </summary>
         private void _initAreaItem(string msg)
         {
@@ -78,7 +77,7 @@ namespace BravoRix
             {
                 listBox_Area.Items.Add(key);
             }
-            listBox_Area.SetSelected(0, true); //设置第一个为选择状态 
+            if (listBox_Area.Items.Count > 0) listBox_Area.SetSelected(0, true); //设置第一个为选择状态 
         }
 
         /// <summary>
@@ -517,7 +516,7 @@ namespace BravoRix
             else
             {
                 string ip = ConfigData.gmIp;
-                short port = ConfigData.gmPort;
+                ushort port = ConfigData.gmPort;
                 return reloadSocket.startTcpConnection(ip, port);
             }
             
@@ -525,7 +524,7 @@ namespace BravoRix
 
         /// <summary>
         /// The flag blocks repeated start requests until startServerCallBack clears it. If
-        /// connect() fails, the flag stays set and later clicks are refused.
+        /// connect() fails, the flag is cleared again so a later click can retry.
         /// </summary>
         private void button_连接_Click(object sender, EventArgs e)
         {
@@ -539,6 +538,10 @@ namespace BravoRix
             {
                 UASegment seg = new UASegment(CCode.GmStartServerReq);
                 seg.send();
+            }
+            else
+            {
+                Singleton<ServerModelMgr>.Instance.clickOpenServerStatus = false;
             }
         }
         /// <summary>

@@ -175,6 +175,9 @@ namespace BravoRix
         static void LcadCsvData2(string filePath, List<string> list, Dictionary<string, TableSkillRecord> dic)
         {
             string[] rows = FileUtil.ReadAllLines(filePath);
+            // A reload replaces what the table held, so its rows keep their own names.
+            list.Clear();
+            dic.Clear();
             for (int rowNum = 0; rowNum < rows.Length; rowNum++)
             {               
                 // Indexes 0 to 14 are skipped, so data starts at the sixteenth line.
@@ -223,6 +226,9 @@ namespace BravoRix
                 MessageBox.Show( type.Name+ "结构没有找到" + filePath, "[red][bold]错误");
                 return;
             }
+            // A reload replaces what the table held, so its rows keep their own names.
+            list.Clear();
+            dic.Clear();
 
             int index = 0;
             string rowContent = null;

@@ -163,6 +163,10 @@ namespace BravoRix.Tests
             int pos = text.Text.IndexOf("MAPMOVE");
             Assert.Equal(1, text.GetStyleAt(pos));
             Assert.True(text.Styles[1].Hotspot);
+            string explanation = File.ReadAllText("keyExplanation.txt");
+            File.WriteAllText("keyExplanation.txt", "\r\nGOTO 跳转\r\n" + explanation);
+            ConfigData.InitKeyWordInstructed();
+            File.WriteAllText("keyExplanation.txt", explanation);
             Assert.StartsWith("http://", ConfigData.keyWordInstructed["mapmove"].Split(',')[1]);
             form.addTablControls(hit.Name, "新手传送.tjp", "1");
             Assert.Single(((Delegate)typeof(Scintilla).GetField("HotspotReleaseClick", Any).GetValue(text)).GetInvocationList());
@@ -230,6 +234,12 @@ namespace BravoRix.Tests
             Thread watcher = new Thread(() => Watcher.Run(""));
             watcher.Start();
             Assert.True(watcher.Join(5000));
+            // A changed file is read again into the cache.
+            string path = Path.Combine(Engine.BasePath, "watched.txt");
+            File.WriteAllText(path, "new text");
+            Watcher.reLoadFile(new FileSystemWatcher(), new FileSystemEventArgs(WatcherChangeTypes.Changed, Engine.BasePath, "watched.txt"));
+            Assert.Equal("new text", ConfigData.allFileCache[path].getContentStr());
+            File.Delete(path);
         }
 
         [Fact]
@@ -284,6 +294,13 @@ namespace BravoRix.Tests
             ConfigData.keytap = 0;
             ConfigData.InitKeytap();
             Assert.Equal(1, ConfigData.keytap);
+            // The banned-word checks keep the file list that the reload sends.
+            ConfigData.keytap = 1;
+            ConfigData.fileterList.Add("脏字甲");
+            ConfigData.isHaveFilterContent();
+            ConfigData.isHaveFilterContent(Path.Combine(resource, "client_android/和谐甲.txt"), new System.Text.StringBuilder());
+            ConfigData.fileterList.Remove("脏字甲");
+            Assert.NotEmpty(JsonParseUtil.TryGetStringArray(ConfigData.reload, "userdf"));
             keytap.Checked = false;
             ConfigData.InitKeytap();
             Assert.Equal(0, ConfigData.keytap);

@@ -89,11 +89,14 @@ namespace BravoRix.Tests
             Do(f, "shopItem_AddButton_Click");
             Pick(f, "shopItem_TypeListView", "铁剑");
             Get<NumericUpDown>(f, "shopItem_ItemPrice_numericUpDown").Value = 550;
+            Get<TextBox>(f, "shopItem_ItemDes_TextBox").Text = "胜过木剑布衣";
             Do(f, "shopItem_ModifyBtn_Click");
             Pick(f, "shopItem_TypeListView", "铁剑");
             Do(f, "shopItem_UpButton_Click");
             Pick(f, "shopItem_TypeListView", "木剑");
             Do(f, "shopItem_DelBtn_Click");
+            Pick(f, "shopItem_TypeListView", "布衣");
+            Do(f, "shopItem_ModifyBtn_Click");
             string[] rows = Rows(f, "shopItem_TypeListView");
             Assert.Equal(new[] { "铁剑", "布衣" }, rows.Select(r => r.Split('|')[1]));
             Assert.Equal("550", rows[0].Split('|')[3]);
@@ -149,6 +152,7 @@ namespace BravoRix.Tests
             Tab(f, "tabPage_ShopList");
             Tab(f, "tabPage_SuitSys");
             Assert.Equal(new[] { "新手套装", "青铜套装" }, Rows(f, "suitAttrListView", 1));
+            Do(f, "refreshSkillPower_PowerDetailsGrid_FromFile");
             Pick(f, "suitAttrListView", "新手套装");
             Assert.Equal("1", ListInfo2Form.taozhuangNo);
             Get<NumericUpDown>(f, "suitId_numericUpDown").Value = 3;
@@ -262,6 +266,13 @@ namespace BravoRix.Tests
             Tab(f, "tabPage_ShopList");
             Tab(f, "内挂捡取");
             Assert.Equal(rows, Rows(f, "内挂捡取_捡取列表_ListView"));
+            // The last row of a type's view, moved to another type, leaves that view.
+            Get<ComboBox>(f, "filterItem_TypeName_ComboBox").SelectedIndex = 2;
+            string last = Rows(f, "内挂捡取_捡取列表_ListView", 1).Last();
+            Pick(f, "内挂捡取_捡取列表_ListView", last);
+            Get<ComboBox>(f, "filterItem_ModifyType_ComboBox").SelectedIndex = 0;
+            Do(f, "filterItem_Modify_Button_Click");
+            Assert.DoesNotContain(last, Rows(f, "内挂捡取_捡取列表_ListView", 1));
             Do(f, "filterItem_DelAll_Button_Click");
             Assert.Empty(Rows(f, "内挂捡取_捡取列表_ListView"));
         }
@@ -329,6 +340,7 @@ namespace BravoRix.Tests
             Pick(f, "firstlistView", "木剑");
             Get<NumericUpDown>(f, "numericUpDown18").Value = 2;
             Pick(f, "box_itemlist_listView", "布衣");
+            Get<ListView>(f, "box_listView").SelectedItems.Clear();
             Do(f, "button4_Click");
             Do(f, "secondlistView_MouseClick", null, null);
             Pick(f, "secondlistView", "金创药");
@@ -337,6 +349,15 @@ namespace BravoRix.Tests
             Assert.Equal(new[] { "宝箱/first/木剑;1;1;2;0", "宝箱/first/布衣;0;1;0;0" }, map);
             Do(f, "button7_Click");
             Assert.Equal(map, BoxMap(Open<ListInfo2Form>()));
+
+            // An item is found by its own name, not inside an earlier entry's name.
+            ListInfo2Form g = null;
+            Boxes("res/一级之眼开箱.txt", "宝箱 铁剑木剑 5 5 first 0 0\r\n宝箱 木剑 3 2 first 0 0\r\n", () => g = Open<ListInfo2Form>());
+            Tab(g, "tabPage4");
+            Pick(g, "box_listView", "宝箱");
+            Do(g, "firstlistView_MouseClick", null, null);
+            Pick(g, "firstlistView", "木剑");
+            Assert.Equal(3, Get<NumericUpDown>(g, "numericUpDown2").Value);
         }
 
         private static string[] Formulas(ListInfo2Form f)
@@ -468,6 +489,11 @@ namespace BravoRix.Tests
             Assert.Equal(1, Boxes("res/技巧威力物品表.txt", null, () => Do(f, "refreshSkillPower_PowerDetailsGrid_FromFile")));
             Assert.Equal(1, Boxes("itemRulelist.txt", null, () => Do(g, "initAllItem")));
             Assert.Equal(0, Boxes("res/自定义技能.txt", null, () => Do(f, "InitCustomSkill")));
+            Assert.Equal(0, Boxes("res/自定义技能.txt", "火球术\r\n治愈术 绿 恢复生命\r\n", () => Do(f, "InitCustomSkill")));
+            Assert.Equal(new[] { "火球术##", "治愈术#绿#恢复生命" }, Rows(f, "customListView"));
+            int items = ZaldaliaTable.itemList.Count;
+            ZaldaliaTable.loadTable(ConfigData.basePath + "\\Priv\\数据表\\ItemData.csv");
+            Assert.Equal(items, ZaldaliaTable.itemList.Count);
             Assert.Equal(0, Boxes("res/一二级炼成.txt", null, () => Do(f, "IniMergeList")));
         }
     }

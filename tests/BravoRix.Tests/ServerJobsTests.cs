@@ -28,7 +28,7 @@ namespace BravoRix.Tests
         {
             Engine.Start();
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            short[] ports = freePorts(4);
+            ushort[] ports = freePorts(4);
             string ini = Path.Combine(Engine.WorkDir, "standin.ini");
             File.WriteAllText(ini, "ServerPort=" + ports[0] + "\nGMServerPort=" + ports[1] + "\nnodeserverPort=" + ports[2] + "\nctrlserverPort=" + ports[3] + "\n");
             ProcessStartInfo start = new ProcessStartInfo("python3", "\"" + Path.Combine(Engine.Root, "stubs/servers/standin.py") + "\" \"" + ini + "\" --seconds 300");
@@ -57,13 +57,13 @@ namespace BravoRix.Tests
             }
         }
 
-        public static short[] freePorts(int count)
+        public static ushort[] freePorts(int count)
         {
-            List<short> ports = new List<short>();
+            List<ushort> ports = new List<ushort>();
             Random random = new Random();
             while (ports.Count < count)
             {
-                short port = (short)random.Next(20000, 32000);
+                ushort port = (ushort)random.Next(20000, 32000);
                 try
                 {
                     TcpListener probe = new TcpListener(IPAddress.Loopback, port);
@@ -254,12 +254,12 @@ namespace BravoRix.Tests
         [Fact]
         public void LostNodeConnectionIsNoticedInTheLogAndTheLabel()
         {
-            short port = ConfigData.nodeserverPort;
+            ushort port = ConfigData.nodeserverPort;
             TcpListener node = new TcpListener(IPAddress.Loopback, StandIn.freePorts(1)[0]);
             node.Start();
             try
             {
-                ConfigData.nodeserverPort = (short)((IPEndPoint)node.LocalEndpoint).Port;
+                ConfigData.nodeserverPort = (ushort)((IPEndPoint)node.LocalEndpoint).Port;
                 form.getNodeServerTcp().closeTcpClient();
                 Assert.True(form.connectNodeServer("127.0.0.1"));
                 TcpClient peer = node.AcceptTcpClient();
@@ -348,10 +348,20 @@ namespace BravoRix.Tests
             waitFor(() => member<ListBox>(list, "listBox_Server").Items.Count == 2);
             Assert.Equal(new object[] { "平台一", "平台二" }, member<ListBox>(list, "listBox_channel").Items.Cast<object>().ToArray());
             Assert.Equal(2, member<ListBox>(list, "listBox_Area").Items.Count);
+            // A start refused for want of a connection lets the next click start the server.
+            ushort gmPort = ConfigData.gmPort;
+            member<SocketClient>(list, "reloadSocket").closeTcpClient();
+            ConfigData.gmPort = StandIn.freePorts(1)[0];
+            click(list, "button_连接_Click");
+            ConfigData.gmPort = gmPort;
             click(list, "button_连接_Click");
             waitFor(() => log.Contains("101-101 loaded"));
             click(list, "button1_Click");
             waitFor(() => log.Contains("101-101 stopped after"));
+            // A channel whose server list cannot be fetched leaves no area to select.
+            list.areaAndServerListMap.Clear();
+            list.getAreaByChannelCallBack(reply(CCode.GmGetAreaByChannelResp, s => s.writeString("http://127.0.0.1:1/")));
+            Assert.Empty(member<ListBox>(list, "listBox_Area").Items);
             list.Hide();
         }
 

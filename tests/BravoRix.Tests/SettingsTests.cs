@@ -70,6 +70,12 @@ namespace BravoRix.Tests
             F<ComboBox>(form, "强化技能等级组合框").SelectedIndex = 1;
             Assert.Equal(130, F<NumericUpDown>(form, "强化技能威力倍数值").Value);
 
+            // A stored value below a control's Minimum is not shown, and the later controls load.
+            Setup.SetupDomainKeyDicDic["Setup"]["MagicAttackRage"] = "-5";
+            form = new FunctionSetup();
+            form.Show();
+            Assert.Equal(9, F<NumericUpDown>(form, "RecallDogzWaiteTime").Value);
+
             // A pet row that fails validation stops the save: the file stays as it was.
             string before = File.ReadAllText(SetupCfg);
             F<NumericUpDown>(form, "MagicAttackRage").Value = 2;

@@ -50,6 +50,10 @@ namespace BravoRix.Tests
             Assert.Equal("0", ConfigData.isNoLogin);
             Assert.Equal("http://127.0.0.1:21080/login", ConfigData.open_login_url);
             Assert.Equal("127.0.0.3", ConfigData.refipMap["10.0.0.2"]);
+            File.WriteAllText("platform.ini", platform.Replace("=21003", "=40003") + "RefIp=10.0.0.1-127.0.0.1\n");
+            ConfigData.refipMap.Clear();
+            ConfigData.initPath("platform.ini");
+            Assert.Equal(40003, ConfigData.nodeserverPort);
 
             File.WriteAllText("platform.ini", platform + "RefIp=10.0.0.1\n");
             ConfigData.refipMap.Clear();

@@ -96,8 +96,8 @@ namespace BravoRix.Tools
         {
             FileSystemWatcher watcher = source as FileSystemWatcher;
 
-            // Only deletions touch the cache. Changed, created and renamed events also arrive
-            // here, but they fall through.
+            // A deletion drops the path from the cache. Changed, created and renamed paths are
+            // read again into the cache.
             if (e.ChangeType == WatcherChangeTypes.Deleted)
             {
                 //删除临时文件或者删除文件
@@ -106,23 +106,23 @@ namespace BravoRix.Tools
                     // A deleted path that was cached is dropped from the cache.
                     ConfigData.allFileCache.Remove(e.FullPath);
                 }
-                else
+            }
+            else
+            {
+                try
                 {
-                    try
-                    {
-                        // Events are paused for the reload, and finally turns them back on even
-                        // when the reload throws.
-                        watcher.EnableRaisingEvents = false;
-                        reLoadFile(e.FullPath);
-                    }
-                    catch (Exception)
-                    {
+                    // Events are paused for the reload, and finally turns them back on even
+                    // when the reload throws.
+                    watcher.EnableRaisingEvents = false;
+                    reLoadFile(e.FullPath);
+                }
+                catch (Exception)
+                {
 
-                    }
-                    finally
-                    {
-                        watcher.EnableRaisingEvents = true;
-                    }
+                }
+                finally
+                {
+                    watcher.EnableRaisingEvents = true;
                 }
             }
         }
