@@ -30,22 +30,21 @@ namespace BravoRix
             int value51 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(28670)) ? dictionary[StringLookup.MessageTable.Decode(28670)] : StringLookup.MessageTable.Decode(3612));
             int value52 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(28696)) ? dictionary[StringLookup.MessageTable.Decode(28696)] : StringLookup.MessageTable.Decode(3612));
             int value53 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(28722)) ? dictionary[StringLookup.MessageTable.Decode(28722)] : StringLookup.MessageTable.Decode(3612));
-            // Only the upper bound is checked here. Stored values must also be at or above the
-            // input's Minimum, because the Value setter throws ArgumentOutOfRangeException below
-            // it.
-            if ((decimal)value25 <= this.numericUpDown25.Maximum)
+            // Each stored value is checked against the input's Maximum and Minimum, as the Value
+            // setter throws ArgumentOutOfRangeException outside them.
+            if ((decimal)value25 <= this.numericUpDown25.Maximum && (decimal)value25 >= this.numericUpDown25.Minimum)
             {
                 this.numericUpDown25.Value = (decimal)value25;
             }
             else
             {
-                // Above the maximum, the input keeps whatever it already held and a modal box
+                // Out of range, the input keeps whatever it already held and a modal box
                 // shows the message with the limit appended. For example, a stored 150 against a
                 // Maximum of 100 ends the message with "100". Each out-of-range value opens its
                 // own box, one after another, and the load resumes after each is closed.
                 MessageBox.Show(StringLookup.MessageTable.Decode(28748) + this.numericUpDown25.Maximum);
             }
-            if ((decimal)value46 <= this.numericUpDown46.Maximum)
+            if ((decimal)value46 <= this.numericUpDown46.Maximum && (decimal)value46 >= this.numericUpDown46.Minimum)
             {
                 this.numericUpDown46.Value = (decimal)value46;
             }
@@ -53,7 +52,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(28820) + this.numericUpDown46.Maximum);
             }
-            if ((decimal)value47 <= this.numericUpDown47.Maximum)
+            if ((decimal)value47 <= this.numericUpDown47.Maximum && (decimal)value47 >= this.numericUpDown47.Minimum)
             {
                 this.numericUpDown47.Value = (decimal)value47;
             }
@@ -61,7 +60,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(28892) + this.numericUpDown47.Maximum);
             }
-            if ((decimal)value48 <= this.numericUpDown48.Maximum)
+            if ((decimal)value48 <= this.numericUpDown48.Maximum && (decimal)value48 >= this.numericUpDown48.Minimum)
             {
                 this.numericUpDown48.Value = (decimal)value48;
             }
@@ -69,7 +68,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(28964) + this.numericUpDown48.Maximum);
             }
-            if ((decimal)value49 <= this.numericUpDown49.Maximum)
+            if ((decimal)value49 <= this.numericUpDown49.Maximum && (decimal)value49 >= this.numericUpDown49.Minimum)
             {
                 this.numericUpDown49.Value = (decimal)value49;
             }
@@ -77,7 +76,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(29036) + this.numericUpDown49.Maximum);
             }
-            if ((decimal)value50 <= this.numericUpDown50.Maximum)
+            if ((decimal)value50 <= this.numericUpDown50.Maximum && (decimal)value50 >= this.numericUpDown50.Minimum)
             {
                 this.numericUpDown50.Value = (decimal)value50;
             }
@@ -85,7 +84,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(29108) + this.numericUpDown50.Maximum);
             }
-            if ((decimal)value51 <= this.numericUpDown51.Maximum)
+            if ((decimal)value51 <= this.numericUpDown51.Maximum && (decimal)value51 >= this.numericUpDown51.Minimum)
             {
                 this.numericUpDown51.Value = (decimal)value51;
             }
@@ -93,7 +92,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(29180) + this.numericUpDown51.Maximum);
             }
-            if ((decimal)value52 <= this.numericUpDown52.Maximum)
+            if ((decimal)value52 <= this.numericUpDown52.Maximum && (decimal)value52 >= this.numericUpDown52.Minimum)
             {
                 this.numericUpDown52.Value = (decimal)value52;
             }
@@ -101,7 +100,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(29252) + this.numericUpDown52.Maximum);
             }
-            if ((decimal)value53 <= this.numericUpDown53.Maximum)
+            if ((decimal)value53 <= this.numericUpDown53.Maximum && (decimal)value53 >= this.numericUpDown53.Minimum)
             {
                 this.numericUpDown53.Value = (decimal)value53;
             }
@@ -122,8 +121,8 @@ namespace BravoRix
             int value56 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(29672)) ? dictionary[StringLookup.MessageTable.Decode(29672)] : StringLookup.MessageTable.Decode(3612));
             int value55 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(29718)) ? dictionary[StringLookup.MessageTable.Decode(29718)] : StringLookup.MessageTable.Decode(3612));
             int value54 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(29760)) ? dictionary[StringLookup.MessageTable.Decode(29760)] : StringLookup.MessageTable.Decode(3612));
-            // Same Maximum-only check as the first group.
-            if ((decimal)value62 <= this.numericUpDown62.Maximum)
+            // Same range check as the first group.
+            if ((decimal)value62 <= this.numericUpDown62.Maximum && (decimal)value62 >= this.numericUpDown62.Minimum)
             {
                 this.numericUpDown62.Value = (decimal)value62;
             }
@@ -131,7 +130,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(29786) + this.numericUpDown62.Maximum);
             }
-            if ((decimal)value61 <= this.numericUpDown61.Maximum)
+            if ((decimal)value61 <= this.numericUpDown61.Maximum && (decimal)value61 >= this.numericUpDown61.Minimum)
             {
                 this.numericUpDown61.Value = (decimal)value61;
             }
@@ -139,7 +138,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(29878) + this.numericUpDown61.Maximum);
             }
-            if ((decimal)value60 <= this.numericUpDown60.Maximum)
+            if ((decimal)value60 <= this.numericUpDown60.Maximum && (decimal)value60 >= this.numericUpDown60.Minimum)
             {
                 this.numericUpDown60.Value = (decimal)value60;
             }
@@ -147,7 +146,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(29970) + this.numericUpDown60.Maximum);
             }
-            if ((decimal)value59 <= this.numericUpDown59.Maximum)
+            if ((decimal)value59 <= this.numericUpDown59.Maximum && (decimal)value59 >= this.numericUpDown59.Minimum)
             {
                 this.numericUpDown59.Value = (decimal)value59;
             }
@@ -155,7 +154,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(30062) + this.numericUpDown59.Maximum);
             }
-            if ((decimal)value58 <= this.numericUpDown58.Maximum)
+            if ((decimal)value58 <= this.numericUpDown58.Maximum && (decimal)value58 >= this.numericUpDown58.Minimum)
             {
                 this.numericUpDown58.Value = (decimal)value58;
             }
@@ -163,7 +162,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(30154) + this.numericUpDown58.Maximum);
             }
-            if ((decimal)value57 <= this.numericUpDown57.Maximum)
+            if ((decimal)value57 <= this.numericUpDown57.Maximum && (decimal)value57 >= this.numericUpDown57.Minimum)
             {
                 this.numericUpDown57.Value = (decimal)value57;
             }
@@ -171,7 +170,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(30246) + this.numericUpDown57.Maximum);
             }
-            if ((decimal)value56 <= this.numericUpDown56.Maximum)
+            if ((decimal)value56 <= this.numericUpDown56.Maximum && (decimal)value56 >= this.numericUpDown56.Minimum)
             {
                 this.numericUpDown56.Value = (decimal)value56;
             }
@@ -179,7 +178,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(30338) + this.numericUpDown56.Maximum);
             }
-            if ((decimal)value55 <= this.numericUpDown55.Maximum)
+            if ((decimal)value55 <= this.numericUpDown55.Maximum && (decimal)value55 >= this.numericUpDown55.Minimum)
             {
                 this.numericUpDown55.Value = (decimal)value55;
             }
@@ -187,7 +186,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(30430) + this.numericUpDown55.Maximum);
             }
-            if ((decimal)value54 <= this.numericUpDown54.Maximum)
+            if ((decimal)value54 <= this.numericUpDown54.Maximum && (decimal)value54 >= this.numericUpDown54.Minimum)
             {
                 this.numericUpDown54.Value = (decimal)value54;
             }
@@ -209,7 +208,7 @@ namespace BravoRix
             {
                 this.checkBox9.Checked = false;
             }
-            if ((decimal)value63 <= this.numericUpDown63.Maximum)
+            if ((decimal)value63 <= this.numericUpDown63.Maximum && (decimal)value63 >= this.numericUpDown63.Minimum)
             {
                 this.numericUpDown63.Value = (decimal)value63;
             }
@@ -217,7 +216,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(30710) + this.numericUpDown63.Maximum);
             }
-            if ((decimal)value65 <= this.numericUpDown65.Maximum)
+            if ((decimal)value65 <= this.numericUpDown65.Maximum && (decimal)value65 >= this.numericUpDown65.Minimum)
             {
                 this.numericUpDown65.Value = (decimal)value65;
             }
@@ -236,7 +235,7 @@ namespace BravoRix
             {
                 this.checkBox11.Checked = false;
             }
-            if ((decimal)value66 <= this.numericUpDown66.Maximum)
+            if ((decimal)value66 <= this.numericUpDown66.Maximum && (decimal)value66 >= this.numericUpDown66.Minimum)
             {
                 this.numericUpDown66.Value = (decimal)value66;
             }
@@ -255,7 +254,7 @@ namespace BravoRix
                 this.checkBox13.Checked = false;
             }
             int value67 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(31118)) ? dictionary[StringLookup.MessageTable.Decode(31118)] : StringLookup.MessageTable.Decode(3612));
-            if ((decimal)value67 <= this.numericUpDown67.Maximum)
+            if ((decimal)value67 <= this.numericUpDown67.Maximum && (decimal)value67 >= this.numericUpDown67.Minimum)
             {
                 this.numericUpDown67.Value = (decimal)value67;
             }
@@ -264,7 +263,7 @@ namespace BravoRix
                 MessageBox.Show(StringLookup.MessageTable.Decode(31150) + this.numericUpDown67.Maximum);
             }
             int value68 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(31228)) ? dictionary[StringLookup.MessageTable.Decode(31228)] : StringLookup.MessageTable.Decode(3612));
-            if ((decimal)value68 <= this.numericUpDown68.Maximum)
+            if ((decimal)value68 <= this.numericUpDown68.Maximum && (decimal)value68 >= this.numericUpDown68.Minimum)
             {
                 this.numericUpDown68.Value = (decimal)value68;
             }
@@ -410,9 +409,8 @@ namespace BravoRix
             // Only this key has a fallback, and its default text is different from the shared
             // default used in InitBaoBao.
             int value26 = int.Parse(dictionary.ContainsKey(StringLookup.MessageTable.Decode(31616)) ? dictionary[StringLookup.MessageTable.Decode(31616)] : StringLookup.MessageTable.Decode(31654));
-            // Same Maximum-only check as InitBaoBao. Values below an input's Minimum make the
-            // Value setter throw, and earlier inputs in this method stay set.
-            if ((decimal)value32 <= this.numericUpDown32.Maximum)
+            // Same range check as InitBaoBao.
+            if ((decimal)value32 <= this.numericUpDown32.Maximum && (decimal)value32 >= this.numericUpDown32.Minimum)
             {
                 this.numericUpDown32.Value = (decimal)value32;
             }
@@ -421,7 +419,7 @@ namespace BravoRix
                 // One modal box per out-of-range value, each ending with that input's Maximum.
                 MessageBox.Show(StringLookup.MessageTable.Decode(31664) + this.numericUpDown32.Maximum);
             }
-            if ((decimal)value31 <= this.numericUpDown31.Maximum)
+            if ((decimal)value31 <= this.numericUpDown31.Maximum && (decimal)value31 >= this.numericUpDown31.Minimum)
             {
                 this.numericUpDown31.Value = (decimal)value31;
             }
@@ -429,7 +427,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(31744) + this.numericUpDown31.Maximum);
             }
-            if ((decimal)value30 <= this.numericUpDown30.Maximum)
+            if ((decimal)value30 <= this.numericUpDown30.Maximum && (decimal)value30 >= this.numericUpDown30.Minimum)
             {
                 this.numericUpDown30.Value = (decimal)value30;
             }
@@ -437,7 +435,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(31828) + this.numericUpDown30.Maximum);
             }
-            if ((decimal)value29 <= this.numericUpDown29.Maximum)
+            if ((decimal)value29 <= this.numericUpDown29.Maximum && (decimal)value29 >= this.numericUpDown29.Minimum)
             {
                 this.numericUpDown29.Value = (decimal)value29;
             }
@@ -445,7 +443,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(31912) + this.numericUpDown29.Maximum);
             }
-            if ((decimal)value28 <= this.numericUpDown28.Maximum)
+            if ((decimal)value28 <= this.numericUpDown28.Maximum && (decimal)value28 >= this.numericUpDown28.Minimum)
             {
                 this.numericUpDown28.Value = (decimal)value28;
             }
@@ -453,7 +451,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(32004) + this.numericUpDown28.Maximum);
             }
-            if ((decimal)value27 <= this.numericUpDown27.Maximum)
+            if ((decimal)value27 <= this.numericUpDown27.Maximum && (decimal)value27 >= this.numericUpDown27.Minimum)
             {
                 this.numericUpDown27.Value = (decimal)value27;
             }
@@ -461,7 +459,7 @@ namespace BravoRix
             {
                 MessageBox.Show(StringLookup.MessageTable.Decode(32088) + this.numericUpDown27.Maximum);
             }
-            if ((decimal)value26 <= this.numericUpDown26.Maximum)
+            if ((decimal)value26 <= this.numericUpDown26.Maximum && (decimal)value26 >= this.numericUpDown26.Minimum)
             {
                 this.numericUpDown26.Value = (decimal)value26;
             }
@@ -536,13 +534,13 @@ namespace BravoRix
                 if (control is NumericUpDown)
                 {
                     NumericUpDown numericUpDown = control as NumericUpDown;
-                    if ((decimal)value <= numericUpDown.Maximum)
+                    if ((decimal)value <= numericUpDown.Maximum && (decimal)value >= numericUpDown.Minimum)
                     {
                         numericUpDown.Value = (decimal)value;
                     }
                     else
                     {
-                        MessageBox.Show("温馨提示，配置中的的键： " + control.Name + "的值保存的配置值太大，超过确定范围，（设置范围最大" + numericUpDown.Maximum);
+                        MessageBox.Show("温馨提示，配置中的的键： " + control.Name + "的值保存的配置值超过确定范围，（设置范围" + numericUpDown.Minimum + "到" + numericUpDown.Maximum);
                     }
                 }
                 else if (control is CheckBox)

@@ -233,11 +233,10 @@ namespace BravoRix
             int num13 = int.Parse(dictionary.ContainsKey("Weapon[2]Time") ? dictionary["Weapon[2]Time"] : "0");
             int num14 = int.Parse(dictionary.ContainsKey("Weapon[3]Time") ? dictionary["Weapon[3]Time"] : "0");
             int num15 = int.Parse(dictionary.ContainsKey("Weapon[4]Time") ? dictionary["Weapon[4]Time"] : "0");
-            // Only the upper bound is checked. A value above Maximum shows a message and leaves
-            // the control's previous value in place, and SaveWuQiUpgrade then writes that previous
-            // value back over the configured one. A value below Minimum makes the Value setter
-            // throw ArgumentOutOfRangeException.
-            if ((decimal)num <= this.numericUpDown69.Maximum)
+            // A value above Maximum or below Minimum shows a message and leaves the control's
+            // previous value in place, and SaveWuQiUpgrade then writes that previous value back
+            // over the configured one.
+            if ((decimal)num <= this.numericUpDown69.Maximum && (decimal)num >= this.numericUpDown69.Minimum)
             {
                 this.numericUpDown69.Value = (decimal)num;
             }
@@ -247,7 +246,7 @@ namespace BravoRix
                 // only the maximum shown tells the user which control was affected.
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown69.Maximum);
             }
-            if ((decimal)num2 <= this.numericUpDown64.Maximum)
+            if ((decimal)num2 <= this.numericUpDown64.Maximum && (decimal)num2 >= this.numericUpDown64.Minimum)
             {
                 this.numericUpDown64.Value = (decimal)num2;
             }
@@ -255,7 +254,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown64.Maximum);
             }
-            if ((decimal)num3 <= this.numericUpDown70.Maximum)
+            if ((decimal)num3 <= this.numericUpDown70.Maximum && (decimal)num3 >= this.numericUpDown70.Minimum)
             {
                 this.numericUpDown70.Value = (decimal)num3;
             }
@@ -263,7 +262,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown70.Maximum);
             }
-            if ((decimal)num4 <= this.numericUpDown71.Maximum)
+            if ((decimal)num4 <= this.numericUpDown71.Maximum && (decimal)num4 >= this.numericUpDown71.Minimum)
             {
                 this.numericUpDown71.Value = (decimal)num4;
             }
@@ -274,7 +273,7 @@ namespace BravoRix
             // Weapon[5]Lim is a flag. Only the value 1 checks the box, and any other number clears
             // it. The save step writes "1" or "0".
             this.checkBox16.Checked = (num5 == 1);
-            if ((decimal)num7 <= this.numericUpDown75.Maximum)
+            if ((decimal)num7 <= this.numericUpDown75.Maximum && (decimal)num7 >= this.numericUpDown75.Minimum)
             {
                 this.numericUpDown75.Value = (decimal)num7;
             }
@@ -282,7 +281,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown75.Maximum);
             }
-            if ((decimal)num8 <= this.numericUpDown74.Maximum)
+            if ((decimal)num8 <= this.numericUpDown74.Maximum && (decimal)num8 >= this.numericUpDown74.Minimum)
             {
                 this.numericUpDown74.Value = (decimal)num8;
             }
@@ -290,7 +289,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown74.Maximum);
             }
-            if ((decimal)num9 <= this.numericUpDown73.Maximum)
+            if ((decimal)num9 <= this.numericUpDown73.Maximum && (decimal)num9 >= this.numericUpDown73.Minimum)
             {
                 this.numericUpDown73.Value = (decimal)num9;
             }
@@ -298,7 +297,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown73.Maximum);
             }
-            if ((decimal)num10 <= this.numericUpDown77.Maximum)
+            if ((decimal)num10 <= this.numericUpDown77.Maximum && (decimal)num10 >= this.numericUpDown77.Minimum)
             {
                 this.numericUpDown77.Value = (decimal)num10;
             }
@@ -306,7 +305,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown77.Maximum);
             }
-            if ((decimal)num11 <= this.numericUpDown76.Maximum)
+            if ((decimal)num11 <= this.numericUpDown76.Maximum && (decimal)num11 >= this.numericUpDown76.Minimum)
             {
                 this.numericUpDown76.Value = (decimal)num11;
             }
@@ -314,7 +313,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown76.Maximum);
             }
-            if ((decimal)num12 <= this.numericUpDown72.Maximum)
+            if ((decimal)num12 <= this.numericUpDown72.Maximum && (decimal)num12 >= this.numericUpDown72.Minimum)
             {
                 this.numericUpDown72.Value = (decimal)num12;
             }
@@ -322,7 +321,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown72.Maximum);
             }
-            if ((decimal)num13 <= this.numericUpDown80.Maximum)
+            if ((decimal)num13 <= this.numericUpDown80.Maximum && (decimal)num13 >= this.numericUpDown80.Minimum)
             {
                 this.numericUpDown80.Value = (decimal)num13;
             }
@@ -330,7 +329,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown80.Maximum);
             }
-            if ((decimal)num14 <= this.numericUpDown79.Maximum)
+            if ((decimal)num14 <= this.numericUpDown79.Maximum && (decimal)num14 >= this.numericUpDown79.Minimum)
             {
                 this.numericUpDown79.Value = (decimal)num14;
             }
@@ -338,7 +337,7 @@ namespace BravoRix
             {
                 MessageBox.Show("等级上限超过最大值:" + this.numericUpDown79.Maximum);
             }
-            if ((decimal)num15 <= this.numericUpDown78.Maximum)
+            if ((decimal)num15 <= this.numericUpDown78.Maximum && (decimal)num15 >= this.numericUpDown78.Minimum)
             {
                 this.numericUpDown78.Value = (decimal)num15;
                 // The return only skips the final message. Every earlier field has already been

@@ -119,6 +119,12 @@ namespace BravoRix.Tests
             Assert.Equal(5, F<NumericUpDown>(form, "numericUpDown69").Value);
             Assert.Equal(44, F<NumericUpDown>(form, "numericUpDown78").Value);
             Assert.False(F<CheckBox>(form, "checkBox16").Checked);
+
+            // A stored value below a control's Minimum is not shown, and the later controls load.
+            ConfigData.dic["武器强化"]["Weapon[1]Lim"] = "-1";
+            form = OpenFunctionSetup();
+            Assert.Equal(44, F<NumericUpDown>(form, "numericUpDown78").Value);
+            ConfigData.ReloadSetUp();
         }
 
         /// <summary>
