@@ -68,6 +68,16 @@ namespace BravoRix
             Console.WriteLine("shopItem_ItemDes_TextBox_Validated");
         }
 
+        /// <summary>
+        /// True when the line's name field, field 1, equals the name. Blank and comment lines of the
+        /// file have no such field and never match.
+        /// </summary>
+        private static bool shopItem_LineHasName(string line, string name)
+        {
+            string[] fields = StringUtils.split(line);
+            return fields.Length > 1 && fields[1] == name;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string shopItem_curItem2String(string name, ListViewItem item)
         {
@@ -187,7 +197,7 @@ namespace BravoRix
                 {
                     // Matching is on the line's name field, field 1. The first line whose name
                     // equals the item name is removed, so "刀" does not match "屠龙刀".
-                    if (Array.IndexOf(StringUtils.split(shopItemLineList[i]), item.SubItems[1].Text) == 1)
+                    if (shopItem_LineHasName(shopItemLineList[i], item.SubItems[1].Text))
                     {
                         shopItemLineList.RemoveAt(i);
                         break;
@@ -198,7 +208,7 @@ namespace BravoRix
                 List<string> itemList = shopItemTypeListDic[shopItem_TypeTabControl.SelectedIndex];
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (Array.IndexOf(StringUtils.split(itemList[i]), item.SubItems[1].Text) == 1)
+                    if (shopItem_LineHasName(itemList[i], item.SubItems[1].Text))
                     {
                         itemList.RemoveAt(i);
                         break;
@@ -225,7 +235,7 @@ namespace BravoRix
                     // The same first-name-match rule applies as in delete. The flat list and
                     // the category list are each updated separately, so both must find the same
                     // line.
-                    if (Array.IndexOf(StringUtils.split(shopItemLineList[i]), item.SubItems[1].Text) == 1)
+                    if (shopItem_LineHasName(shopItemLineList[i], item.SubItems[1].Text))
                     {
                         shopItemLineList[i] = String1;
                         break;
@@ -234,7 +244,7 @@ namespace BravoRix
                 List<string> itemList = shopItemTypeListDic[shopItem_TypeTabControl.SelectedIndex];
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (Array.IndexOf(StringUtils.split(itemList[i]), item.SubItems[1].Text) == 1)
+                    if (shopItem_LineHasName(itemList[i], item.SubItems[1].Text))
                     {
                         itemList[i] = String1;
                         break;
@@ -290,7 +300,7 @@ namespace BravoRix
                 // well.
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (Array.IndexOf(StringUtils.split(itemList[i]), item.SubItems[1].Text) == 1)
+                    if (shopItem_LineHasName(itemList[i], item.SubItems[1].Text))
                     {
                         string temp = itemList[i];
                         if (i > 0)
@@ -324,7 +334,7 @@ namespace BravoRix
                 List<string> itemList = shopItemTypeListDic[shopItem_TypeTabControl.SelectedIndex];
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (Array.IndexOf(StringUtils.split(itemList[i]), item.SubItems[1].Text) == 1)
+                    if (shopItem_LineHasName(itemList[i], item.SubItems[1].Text))
                     {
                         string temp = itemList[i];
                         // If the match is already last, this shows the message and keeps looping.
